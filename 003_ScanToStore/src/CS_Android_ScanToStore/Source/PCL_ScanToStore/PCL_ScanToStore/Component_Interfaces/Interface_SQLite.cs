@@ -1,0 +1,9 @@
+using SQLite;
+
+namespace ScanToStore
+{
+    public interface ISQLite
+    {
+        SQLiteConnection GetConnection();
+    }
+}

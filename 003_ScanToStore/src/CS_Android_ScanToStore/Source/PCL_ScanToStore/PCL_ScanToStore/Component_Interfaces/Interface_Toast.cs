@@ -1,0 +1,7 @@
+namespace ScanToStore
+{
+    public interface IToast
+    {
+        bool ShowToastMsg(string message);
+    }
+}

@@ -1,0 +1,9 @@
+using Xamarin.Forms;
+
+namespace ScanToStore
+{
+    public interface ICloseApp
+    {
+        void CloseApp();
+    }
+}
