@@ -1,7 +1,6 @@
 using Android.App;
 using Xamarin.Forms;
 using System;
-using Android.Bluetooth;
 using Android.Content;
 using System.Collections.Generic;
 using System.Threading.Tasks;
@@ -10,11 +9,16 @@ using System.Net.Sockets;
 using Android.OS;
 using System.IO;
 using System.Threading;
-using Android.Provider;
 using Android.Database;
 using Android.Net;
 using Symbol.XamarinEMDK;
 using Symbol.XamarinEMDK.Barcode;
+
+[assembly: Dependency(typeof(ScanToStore.Droid.BarcodeScanning))]
+[assembly: Dependency(typeof(ScanToStore.Droid.CloseAppImplementation))]
+[assembly: Dependency(typeof(ScanToStore.Droid.DeviceInfoImplementation))]
+[assembly: Dependency(typeof(ScanToStore.Droid.LocalSettingsImplementation))]
+[assembly: Dependency(typeof(ScanToStore.Droid.LoggingImplementation))]
 
 namespace ScanToStore.Droid
 {

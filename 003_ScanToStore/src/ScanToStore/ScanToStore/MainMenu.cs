@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using System.Web.Services.Protocols;
 using Xamarin.Forms;
-using PCLStorage;
 using Plugin.CurrentActivity;
 
 namespace ScanToStore

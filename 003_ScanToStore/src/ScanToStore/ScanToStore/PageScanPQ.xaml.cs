@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using PCLStorage;
 using Android.Content;
-using Android.Graphics;
 using Application = Android.App.Application;
 
 namespace ScanToStore

@@ -2,12 +2,13 @@ using System;
 using Android.App;
 using Android.Content;
 using Android.Content.Res;
-using Android.Graphics;
 using Android.OS;
-using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 
+[assembly: Xamarin.Forms.Dependency(typeof(ScanToStore.Droid.SoundImplementation))]
+[assembly: Xamarin.Forms.Dependency(typeof(ScanToStore.Droid.ToastImplementation))]
+[assembly: Xamarin.Forms.Dependency(typeof(ScanToStore.Droid.SoftKeyboardImplementation))]
 
 namespace ScanToStore.Droid
 {

@@ -1,3 +1,4 @@
+[assembly: Xamarin.Forms.Dependency(typeof(ScanToStore.Droid.SQLiteService))]
 namespace ScanToStore.Droid
 {
     using System;

@@ -8,6 +8,8 @@ using Java.IO;
 using System.Threading.Tasks;
 using Android.Support.V4.Content;
 
+[assembly: Xamarin.Forms.Dependency(typeof(ScanToStore.Droid.ShareImplementation))]
+
 namespace ScanToStore.Droid
 {
 

@@ -19,6 +19,7 @@ namespace ScanToStore.Droid
                 ToolbarResource = ScanToStore.Droid.Resource.Layout.Toolbar;
                 base.OnCreate(bundle);
                 activity = this;
+                Plugin.CurrentActivity.CrossCurrentActivity.Current.Init(this, bundle);
                 global::Xamarin.Forms.Forms.Init(this, bundle);
 
                 LoadApplication(new App());
