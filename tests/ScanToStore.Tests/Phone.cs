@@ -99,7 +99,7 @@ namespace ScanToStore.Tests
 
             public string BehindLicence()
             {
-                var navigation = Application.Current.MainPage.Navigation;
+                var navigation = Xamarin.Forms.Application.Current.MainPage.Navigation;
                 navigation.InsertPageBefore(new MainMenu(), navigation.NavigationStack[0]);
                 navigation.PopToRootAsync(false);
                 return AndroidHost.Execute("");
