@@ -26,6 +26,7 @@ namespace ScanToStore.Tests
             this.device = device;
             string data = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
             Assert.EndsWith("scantostore-tests", data);
+            Directory.CreateDirectory(data);
             foreach (var dir in Directory.GetDirectories(data))
             {
                 Directory.Delete(dir, true);
