@@ -11,7 +11,6 @@ namespace Xamarin.Forms
 {
     public enum BindingMode { Default, TwoWay, OneWay, OneWayToSource, OneTime }
 
-    public delegate bool ValidateValueDelegate(BindableObject bindable, object value);
     public delegate void BindingPropertyChangedDelegate(BindableObject bindable, object oldValue, object newValue);
     public delegate object CoerceValueDelegate(BindableObject bindable, object value);
 
@@ -27,13 +26,12 @@ namespace Xamarin.Forms
         public object DefaultValue { get; private set; }
         public BindingMode DefaultBindingMode { get; private set; }
         public bool IsAttached { get; private set; }
-        internal ValidateValueDelegate Validate;
         internal BindingPropertyChangedDelegate Changed;
         internal CoerceValueDelegate Coerce;
 
         public static BindableProperty Create(string propertyName, Type returnType, Type declaringType, object defaultValue = null,
-            BindingMode defaultBindingMode = BindingMode.OneWay, ValidateValueDelegate validateValue = null,
-            BindingPropertyChangedDelegate propertyChanged = null, CoerceValueDelegate coerceValue = null)
+            BindingMode defaultBindingMode = BindingMode.OneWay, BindingPropertyChangedDelegate propertyChanged = null,
+            CoerceValueDelegate coerceValue = null)
         {
             return new BindableProperty
             {
@@ -42,25 +40,21 @@ namespace Xamarin.Forms
                 DeclaringType = declaringType,
                 DefaultValue = defaultValue ?? (returnType.IsValueType ? Activator.CreateInstance(returnType) : null),
                 DefaultBindingMode = defaultBindingMode == BindingMode.Default ? BindingMode.OneWay : defaultBindingMode,
-                Validate = validateValue,
                 Changed = propertyChanged,
                 Coerce = coerceValue
             };
         }
 
         public static BindableProperty CreateAttached(string propertyName, Type returnType, Type declaringType, object defaultValue = null,
-            BindingMode defaultBindingMode = BindingMode.OneWay, ValidateValueDelegate validateValue = null,
-            BindingPropertyChangedDelegate propertyChanged = null, CoerceValueDelegate coerceValue = null)
+            BindingMode defaultBindingMode = BindingMode.OneWay, BindingPropertyChangedDelegate propertyChanged = null,
+            CoerceValueDelegate coerceValue = null)
         {
-            BindableProperty p = Create(propertyName, returnType, declaringType, defaultValue, defaultBindingMode, validateValue, propertyChanged, coerceValue);
+            BindableProperty p = Create(propertyName, returnType, declaringType, defaultValue, defaultBindingMode, propertyChanged, coerceValue);
             p.IsAttached = true;
             return p;
         }
 
-        public override string ToString()
-        {
-            return DeclaringType.Name + "." + PropertyName;
-        }
+        public override string ToString() => DeclaringType.Name + "." + PropertyName;
     }
 
     public abstract class BindableObject : INotifyPropertyChanged
@@ -71,7 +65,6 @@ namespace Xamarin.Forms
         bool contextIsLocal;
 
         public event PropertyChangedEventHandler PropertyChanged;
-        public event EventHandler BindingContextChanged;
 
         /// <summary>The source of the bindings without a Source; inherited from the parent unless set here.</summary>
         public object BindingContext
@@ -106,11 +99,7 @@ namespace Xamarin.Forms
             OnBindingContextChanged();
         }
 
-        protected virtual void OnBindingContextChanged()
-        {
-            BindingContextChanged?.Invoke(this, EventArgs.Empty);
-            OnPropertyChanged(nameof(BindingContext));
-        }
+        protected virtual void OnBindingContextChanged() => OnPropertyChanged(nameof(BindingContext));
 
         public object GetValue(BindableProperty property)
         {
@@ -135,10 +124,6 @@ namespace Xamarin.Forms
             {
                 value = property.Coerce(this, value);
             }
-            if (property.Validate != null && !property.Validate(this, value))
-            {
-                throw new ArgumentException("Value is an invalid value for " + property.PropertyName, nameof(value));
-            }
             object old = GetValue(property);
             if (Equals(old, value))
             {
@@ -152,11 +137,6 @@ namespace Xamarin.Forms
             }
             OnPropertyChanged(property.PropertyName);
             property.Changed?.Invoke(this, old, value);
-        }
-
-        public void ClearValue(BindableProperty property)
-        {
-            SetValue(property, property.DefaultValue);
         }
 
         public void SetBinding(BindableProperty targetProperty, BindingBase binding)
@@ -177,10 +157,8 @@ namespace Xamarin.Forms
             }
         }
 
-        protected virtual void OnPropertyChanged([CallerMemberName] string propertyName = null)
-        {
+        protected virtual void OnPropertyChanged([CallerMemberName] string propertyName = null) =>
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
-        }
     }
 
     public abstract class BindingBase
@@ -234,10 +212,7 @@ namespace Xamarin.Forms
 
         public BindingMode Mode { get; }
 
-        object Source
-        {
-            get { return binding.Source ?? target.BindingContext; }
-        }
+        object Source => binding.Source ?? target.BindingContext;
 
         public void Apply()
         {

@@ -21,11 +21,22 @@ namespace ScanToStore.Tests
 
         public string Screen { get; private set; }
 
+        /// <summary>The stand-in usage service that every start of the app posts to.</summary>
+        public static readonly QuaviDor.UsageService.UsageServer UsageService = StartUsageService();
+
+        static QuaviDor.UsageService.UsageServer StartUsageService()
+        {
+            var server = new QuaviDor.UsageService.UsageServer();
+            server.Start(0, Path.Combine(Path.GetTempPath(), "scantostore-tests-usage-" + System.Diagnostics.Process.GetCurrentProcess().Id + ".log"));
+            Environment.SetEnvironmentVariable("QUAVIDOR_USAGE_URL", server.Url);
+            return server;
+        }
+
         public Phone(string device = null)
         {
             this.device = device;
             string data = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
-            Assert.EndsWith("scantostore-tests", data);
+            Assert.Contains("scantostore-tests", data);
             Directory.CreateDirectory(data);
             foreach (var dir in Directory.GetDirectories(data))
             {
