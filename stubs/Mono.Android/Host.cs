@@ -159,7 +159,7 @@ namespace Android.App
         /// <summary>Runs one command: a device key, a wait, or a touch on the screen. Returns what the device shows.</summary>
         public static string Execute(string command)
         {
-            if (ProcessKilled)
+            if (ProcessKilled || CurrentActivity == null)
             {
                 return "(the app is not running)";
             }

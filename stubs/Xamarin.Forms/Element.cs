@@ -1,5 +1,5 @@
 // Stand-in for Xamarin.Forms: the element tree (Element, VisualElement, View) and the layouts
-// (StackLayout, AbsoluteLayout, ContentView, ScrollView, Frame). Layout properties are kept, not laid out.
+// (StackLayout, AbsoluteLayout). Layout properties are kept, not laid out.
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 
@@ -25,15 +25,11 @@ namespace Xamarin.Forms
 
         /// <summary>x:Name of the element when it came from XAML.</summary>
         public string StyleId { get; set; }
-        public string AutomationId { get; set; }
 
         /// <summary>The x:Name scope of a XAML root.</summary>
         internal Dictionary<string, object> NameScope;
 
-        internal virtual IEnumerable<Element> LogicalChildren
-        {
-            get { yield break; }
-        }
+        internal virtual IEnumerable<Element> LogicalChildren => new Element[0];
 
         protected override void OnBindingContextChanged()
         {
@@ -126,43 +122,17 @@ namespace Xamarin.Forms
         static VisualElement focused;
         ResourceDictionary resources;
 
-        public bool IsVisible
-        {
-            get { return (bool)GetValue(IsVisibleProperty); }
-            set { SetValue(IsVisibleProperty, value); }
-        }
-
-        public bool IsEnabled
-        {
-            get { return (bool)GetValue(IsEnabledProperty); }
-            set { SetValue(IsEnabledProperty, value); }
-        }
-
-        public Color BackgroundColor
-        {
-            get { return (Color)GetValue(BackgroundColorProperty); }
-            set { SetValue(BackgroundColorProperty, value); }
-        }
+        public bool IsVisible { get => (bool)GetValue(IsVisibleProperty); set => SetValue(IsVisibleProperty, value); }
+        public bool IsEnabled { get => (bool)GetValue(IsEnabledProperty); set => SetValue(IsEnabledProperty, value); }
+        public Color BackgroundColor { get => (Color)GetValue(BackgroundColorProperty); set => SetValue(BackgroundColorProperty, value); }
 
         public double WidthRequest { get; set; } = -1;
         public double HeightRequest { get; set; } = -1;
-        public double MinimumWidthRequest { get; set; } = -1;
-        public double MinimumHeightRequest { get; set; } = -1;
         public double Scale { get; set; } = 1;
-        public double Opacity { get; set; } = 1;
-        public bool InputTransparent { get; set; }
         public bool IsFocused { get; private set; }
+        public ResourceDictionary Resources { get => resources ?? (resources = new ResourceDictionary()); set => resources = value; }
 
-        public ResourceDictionary Resources
-        {
-            get { return resources ?? (resources = new ResourceDictionary()); }
-            set { resources = value; }
-        }
-
-        internal ResourceDictionary ResourcesOrNull
-        {
-            get { return resources; }
-        }
+        internal ResourceDictionary ResourcesOrNull => resources;
 
         public bool Focus()
         {
@@ -173,15 +143,6 @@ namespace Xamarin.Forms
             focused = this;
             IsFocused = true;
             return true;
-        }
-
-        public void Unfocus()
-        {
-            IsFocused = false;
-            if (focused == this)
-            {
-                focused = null;
-            }
         }
     }
 
@@ -209,7 +170,6 @@ namespace Xamarin.Forms
     public abstract class Layout : View
     {
         public Thickness Padding { get; set; }
-        public bool IsClippedToBounds { get; set; }
     }
 
     [ContentProperty("Children")]
@@ -222,10 +182,7 @@ namespace Xamarin.Forms
 
         public IList<T> Children { get; }
 
-        internal override IEnumerable<Element> LogicalChildren
-        {
-            get { return Children; }
-        }
+        internal override IEnumerable<Element> LogicalChildren => Children;
     }
 
     public class StackLayout : Layout<View>
@@ -243,69 +200,9 @@ namespace Xamarin.Forms
         public static readonly BindableProperty LayoutFlagsProperty =
             BindableProperty.CreateAttached("LayoutFlags", typeof(AbsoluteLayoutFlags), typeof(AbsoluteLayout), AbsoluteLayoutFlags.None);
 
-        public static Rectangle GetLayoutBounds(BindableObject bindable)
-        {
-            return (Rectangle)bindable.GetValue(LayoutBoundsProperty);
-        }
-
-        public static void SetLayoutBounds(BindableObject bindable, Rectangle bounds)
-        {
-            bindable.SetValue(LayoutBoundsProperty, bounds);
-        }
-
-        public static AbsoluteLayoutFlags GetLayoutFlags(BindableObject bindable)
-        {
-            return (AbsoluteLayoutFlags)bindable.GetValue(LayoutFlagsProperty);
-        }
-
-        public static void SetLayoutFlags(BindableObject bindable, AbsoluteLayoutFlags flags)
-        {
-            bindable.SetValue(LayoutFlagsProperty, flags);
-        }
-    }
-
-    [ContentProperty("Content")]
-    public class ContentView : Layout
-    {
-        View content;
-
-        public View Content
-        {
-            get { return content; }
-            set
-            {
-                if (content != null && content.Parent == this)
-                {
-                    content.Parent = null;
-                }
-                content = value;
-                if (value != null)
-                {
-                    value.Parent = this;
-                }
-            }
-        }
-
-        internal override IEnumerable<Element> LogicalChildren
-        {
-            get
-            {
-                if (content != null)
-                {
-                    yield return content;
-                }
-            }
-        }
-    }
-
-    public class Frame : ContentView
-    {
-        public Color BorderColor { get; set; } = Color.Default;
-        public float CornerRadius { get; set; } = -1;
-        public bool HasShadow { get; set; } = true;
-    }
-
-    public class ScrollView : ContentView
-    {
+        public static Rectangle GetLayoutBounds(BindableObject bindable) => (Rectangle)bindable.GetValue(LayoutBoundsProperty);
+        public static void SetLayoutBounds(BindableObject bindable, Rectangle bounds) => bindable.SetValue(LayoutBoundsProperty, bounds);
+        public static AbsoluteLayoutFlags GetLayoutFlags(BindableObject bindable) => (AbsoluteLayoutFlags)bindable.GetValue(LayoutFlagsProperty);
+        public static void SetLayoutFlags(BindableObject bindable, AbsoluteLayoutFlags flags) => bindable.SetValue(LayoutFlagsProperty, flags);
     }
 }

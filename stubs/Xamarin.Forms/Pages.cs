@@ -50,17 +50,10 @@ namespace Xamarin.Forms
             }
         }
 
-        public ResourceDictionary Resources
-        {
-            get { return resources ?? (resources = new ResourceDictionary()); }
-            set { resources = value; }
-        }
+        public ResourceDictionary Resources { get => resources ?? (resources = new ResourceDictionary()); set => resources = value; }
 
         /// <summary>Values kept between runs: read from the app's files folder on first use, written by SavePropertiesAsync.</summary>
-        public IDictionary<string, object> Properties
-        {
-            get { return properties ?? (properties = LoadProperties()); }
-        }
+        public IDictionary<string, object> Properties => properties ?? (properties = LoadProperties());
 
         public Task SavePropertiesAsync()
         {
@@ -71,10 +64,7 @@ namespace Xamarin.Forms
             return Task.FromResult(true);
         }
 
-        static string PropertiesPath()
-        {
-            return Path.Combine(global::Android.App.Application.Context.FilesDir.AbsolutePath, PropertiesFile);
-        }
+        static string PropertiesPath() => Path.Combine(global::Android.App.Application.Context.FilesDir.AbsolutePath, PropertiesFile);
 
         static Dictionary<string, object> LoadProperties()
         {
@@ -95,14 +85,6 @@ namespace Xamarin.Forms
         {
         }
 
-        protected virtual void OnSleep()
-        {
-        }
-
-        protected virtual void OnResume()
-        {
-        }
-
         /// <summary>The app is shown: OnStart, then the main page appears.</summary>
         internal void SendStart()
         {
@@ -111,16 +93,7 @@ namespace Xamarin.Forms
             mainPage?.SendAppearing();
         }
 
-        internal override IEnumerable<Element> LogicalChildren
-        {
-            get
-            {
-                if (mainPage != null)
-                {
-                    yield return mainPage;
-                }
-            }
-        }
+        internal override IEnumerable<Element> LogicalChildren => mainPage == null ? new Element[0] : new Element[] { mainPage };
     }
 
     public class Page : VisualElement
@@ -134,31 +107,18 @@ namespace Xamarin.Forms
             Navigation = new NavigationProxy(this);
         }
 
-        public string Title
-        {
-            get { return (string)GetValue(TitleProperty); }
-            set { SetValue(TitleProperty, value); }
-        }
-
+        public string Title { get => (string)GetValue(TitleProperty); set => SetValue(TitleProperty, value); }
         public Thickness Padding { get; set; }
-        public bool IsBusy { get; set; }
-        public ImageSource IconImageSource { get; set; }
         public IList<ToolbarItem> ToolbarItems { get; } = new ObservableCollection<ToolbarItem>();
         public INavigation Navigation { get; }
 
         /// <summary>The NavigationPage this page was last pushed on or inserted in.</summary>
         internal NavigationPage Host;
 
-        internal bool HasAppeared
-        {
-            get { return appeared; }
-        }
+        internal bool HasAppeared => appeared;
 
         /// <summary>The page shown inside this one (a NavigationPage's current page).</summary>
-        internal virtual Page InnerPage
-        {
-            get { return null; }
-        }
+        internal virtual Page InnerPage => null;
 
         public event EventHandler Appearing;
         public event EventHandler Disappearing;
@@ -172,15 +132,9 @@ namespace Xamarin.Forms
         }
 
         /// <summary>Back key: true when the page handled it; false lets the navigation pop the page.</summary>
-        protected virtual bool OnBackButtonPressed()
-        {
-            return false;
-        }
+        protected virtual bool OnBackButtonPressed() => false;
 
-        public bool SendBackButtonPressed()
-        {
-            return OnBackButtonPressed();
-        }
+        public bool SendBackButtonPressed() => OnBackButtonPressed();
 
         public void SendAppearing()
         {
@@ -206,15 +160,8 @@ namespace Xamarin.Forms
             Disappearing?.Invoke(this, EventArgs.Empty);
         }
 
-        public Task<bool> DisplayAlert(string title, string message, string cancel)
-        {
-            return Alerts.Show(title, message, null, cancel);
-        }
-
-        public Task<bool> DisplayAlert(string title, string message, string accept, string cancel)
-        {
-            return Alerts.Show(title, message, accept, cancel);
-        }
+        public Task<bool> DisplayAlert(string title, string message, string cancel) => Alerts.Show(title, message, null, cancel);
+        public Task<bool> DisplayAlert(string title, string message, string accept, string cancel) => Alerts.Show(title, message, accept, cancel);
     }
 
     [ContentProperty("Content")]
@@ -239,16 +186,7 @@ namespace Xamarin.Forms
             }
         }
 
-        internal override IEnumerable<Element> LogicalChildren
-        {
-            get
-            {
-                if (content != null)
-                {
-                    yield return content;
-                }
-            }
-        }
+        internal override IEnumerable<Element> LogicalChildren => content == null ? new Element[0] : new Element[] { content };
     }
 
     public interface INavigation
@@ -274,63 +212,18 @@ namespace Xamarin.Forms
             this.page = page;
         }
 
-        NavigationPage Nav
-        {
-            get
-            {
-                NavigationPage nav = page as NavigationPage ?? page.Host;
-                if (nav == null)
-                {
-                    throw new InvalidOperationException("PushAsync is not supported globally on Android, please use a NavigationPage.");
-                }
-                return nav;
-            }
-        }
+        NavigationPage Nav => page as NavigationPage ?? page.Host
+            ?? throw new InvalidOperationException("PushAsync is not supported globally on Android, please use a NavigationPage.");
 
-        public IReadOnlyList<Page> NavigationStack
-        {
-            get { return (page as NavigationPage ?? page.Host)?.Stack ?? new List<Page>(); }
-        }
-
-        public void InsertPageBefore(Page newPage, Page before)
-        {
-            Nav.Insert(newPage, before);
-        }
-
-        public void RemovePage(Page oldPage)
-        {
-            Nav.Remove(oldPage);
-        }
-
-        public Task PushAsync(Page newPage)
-        {
-            return Nav.PushAsync(newPage);
-        }
-
-        public Task PushAsync(Page newPage, bool animated)
-        {
-            return Nav.PushAsync(newPage);
-        }
-
-        public Task<Page> PopAsync()
-        {
-            return Nav.PopAsync();
-        }
-
-        public Task<Page> PopAsync(bool animated)
-        {
-            return Nav.PopAsync();
-        }
-
-        public Task PopToRootAsync()
-        {
-            return Nav.PopToRootAsync();
-        }
-
-        public Task PopToRootAsync(bool animated)
-        {
-            return Nav.PopToRootAsync();
-        }
+        public IReadOnlyList<Page> NavigationStack => (page as NavigationPage ?? page.Host)?.Stack ?? new List<Page>();
+        public void InsertPageBefore(Page newPage, Page before) => Nav.Insert(newPage, before);
+        public void RemovePage(Page oldPage) => Nav.Remove(oldPage);
+        public Task PushAsync(Page newPage) => Nav.PushAsync(newPage);
+        public Task PushAsync(Page newPage, bool animated) => Nav.PushAsync(newPage);
+        public Task<Page> PopAsync() => Nav.PopAsync();
+        public Task<Page> PopAsync(bool animated) => Nav.PopAsync();
+        public Task PopToRootAsync() => Nav.PopToRootAsync();
+        public Task PopToRootAsync(bool animated) => Nav.PopToRootAsync();
     }
 
     /// <summary>A stack of pages; the top one is shown. The leaving page disappears before the arriving one appears.</summary>
@@ -341,62 +234,21 @@ namespace Xamarin.Forms
 
         readonly List<Page> stack = new List<Page>();
 
-        public NavigationPage()
-        {
-        }
-
         public NavigationPage(Page root)
         {
             Add(root);
         }
 
-        public static bool GetHasBackButton(Page page)
-        {
-            return (bool)page.GetValue(HasBackButtonProperty);
-        }
+        public static bool GetHasBackButton(Page page) => (bool)page.GetValue(HasBackButtonProperty);
+        public static void SetHasBackButton(Page page, bool value) => page.SetValue(HasBackButtonProperty, value);
+        public static bool GetHasNavigationBar(BindableObject page) => (bool)page.GetValue(HasNavigationBarProperty);
+        public static void SetHasNavigationBar(BindableObject page, bool value) => page.SetValue(HasNavigationBarProperty, value);
 
-        public static void SetHasBackButton(Page page, bool value)
-        {
-            page.SetValue(HasBackButtonProperty, value);
-        }
-
-        public static bool GetHasNavigationBar(BindableObject page)
-        {
-            return (bool)page.GetValue(HasNavigationBarProperty);
-        }
-
-        public static void SetHasNavigationBar(BindableObject page, bool value)
-        {
-            page.SetValue(HasNavigationBarProperty, value);
-        }
-
-        public Color BarBackgroundColor { get; set; } = Color.Default;
-        public Color BarTextColor { get; set; } = Color.Default;
-
-        public Page CurrentPage
-        {
-            get { return stack.Count == 0 ? null : stack[stack.Count - 1]; }
-        }
-
-        public Page RootPage
-        {
-            get { return stack.Count == 0 ? null : stack[0]; }
-        }
-
-        internal IReadOnlyList<Page> Stack
-        {
-            get { return stack.ToList(); }
-        }
-
-        internal override Page InnerPage
-        {
-            get { return CurrentPage; }
-        }
-
-        internal override IEnumerable<Element> LogicalChildren
-        {
-            get { return stack.ToList(); }
-        }
+        public Page CurrentPage => stack.LastOrDefault();
+        public Page RootPage => stack.FirstOrDefault();
+        internal IReadOnlyList<Page> Stack => stack.ToList();
+        internal override Page InnerPage => CurrentPage;
+        internal override IEnumerable<Element> LogicalChildren => stack.ToList();
 
         public Task PushAsync(Page page)
         {
@@ -410,10 +262,7 @@ namespace Xamarin.Forms
             return Task.FromResult(true);
         }
 
-        public Task PushAsync(Page page, bool animated)
-        {
-            return PushAsync(page);
-        }
+        public Task PushAsync(Page page, bool animated) => PushAsync(page);
 
         public Task<Page> PopAsync()
         {
@@ -427,10 +276,7 @@ namespace Xamarin.Forms
             return Task.FromResult(old);
         }
 
-        public Task<Page> PopAsync(bool animated)
-        {
-            return PopAsync();
-        }
+        public Task<Page> PopAsync(bool animated) => PopAsync();
 
         public Task PopToRootAsync()
         {
@@ -445,10 +291,7 @@ namespace Xamarin.Forms
             return Task.FromResult(true);
         }
 
-        public Task PopToRootAsync(bool animated)
-        {
-            return PopToRootAsync();
-        }
+        public Task PopToRootAsync(bool animated) => PopToRootAsync();
 
         internal void Insert(Page page, Page before)
         {
@@ -540,14 +383,8 @@ namespace Xamarin.Forms
         public ToolbarItem(string name, string icon, Action activated, ToolbarItemOrder order = ToolbarItemOrder.Default, int priority = 0)
         {
             Text = name;
-            if (icon != null)
-            {
-                IconImageSource = ImageSource.FromFile(icon);
-            }
-            if (activated != null)
-            {
-                Command = new Command(activated);
-            }
+            IconImageSource = icon == null ? null : ImageSource.FromFile(icon);
+            Command = activated == null ? null : new Command(activated);
             Order = order;
             Priority = priority;
         }
@@ -555,19 +392,17 @@ namespace Xamarin.Forms
         public string Text { get; set; }
         public ImageSource IconImageSource { get; set; }
         public ICommand Command { get; set; }
-        public object CommandParameter { get; set; }
         public ToolbarItemOrder Order { get; set; }
         public int Priority { get; set; }
-        public bool IsEnabled { get; set; } = true;
 
         public event EventHandler Clicked;
 
         /// <summary>The item is chosen: its Command, then Clicked.</summary>
         internal void Activate()
         {
-            if (Command != null && Command.CanExecute(CommandParameter))
+            if (Command != null && Command.CanExecute(null))
             {
-                Command.Execute(CommandParameter);
+                Command.Execute(null);
             }
             Clicked?.Invoke(this, EventArgs.Empty);
         }
@@ -579,10 +414,7 @@ namespace Xamarin.Forms
         public string Title, Message, Accept, Cancel;
         public readonly TaskCompletionSource<bool> Result = new TaskCompletionSource<bool>();
 
-        public override string ToString()
-        {
-            return "alert: " + Title + " | " + Message + (Accept == null ? "" : " [" + Accept + "]") + (Cancel == null ? "" : " [" + Cancel + "]");
-        }
+        public override string ToString() => "alert: " + Title + " | " + Message + (Accept == null ? "" : " [" + Accept + "]") + (Cancel == null ? "" : " [" + Cancel + "]");
     }
 
     /// <summary>The open alert dialogs, first shown first; each is printed as it is shown.</summary>

@@ -44,24 +44,7 @@ namespace Xamarin.Forms
             }
         }
 
-        public static void Register<T>() where T : class
-        {
-            Register<T, T>();
-        }
-
-        public static void Register<T, TImpl>() where T : class where TImpl : class, T
-        {
-            lock (gate)
-            {
-                implementors.Insert(0, typeof(TImpl));
-                globals.Remove(typeof(T));
-            }
-        }
-
-        static Type Find(Type wanted)
-        {
-            return implementors.FirstOrDefault(t => wanted.IsAssignableFrom(t));
-        }
+        static Type Find(Type wanted) => implementors.FirstOrDefault(t => wanted.IsAssignableFrom(t));
 
         /// <summary>Reads the [assembly: Dependency(typeof(X))] attributes of assemblies not read yet.</summary>
         internal static void Scan(IEnumerable<Assembly> assemblies)
@@ -84,24 +67,7 @@ namespace Xamarin.Forms
 
     public static class Device
     {
-        public const string Android = "Android";
-        public const string iOS = "iOS";
-        public const string UWP = "UWP";
-
-        public static string RuntimePlatform
-        {
-            get { return Android; }
-        }
-
-        public static bool IsInvokeRequired
-        {
-            get { return !Host.IsMainThread; }
-        }
-
-        public static void BeginInvokeOnMainThread(Action action)
-        {
-            Host.Post(action);
-        }
+        public static void BeginInvokeOnMainThread(Action action) => Host.Post(action);
 
         /// <summary>Calls back on the main loop after each interval while the callback returns true.</summary>
         public static void StartTimer(TimeSpan interval, Func<bool> callback)
@@ -118,10 +84,7 @@ namespace Xamarin.Forms
             Host.PostDelayed(tick, ms, true);
         }
 
-        public static void OpenUri(Uri uri)
-        {
-            Host.Print("open: " + uri);
-        }
+        public static void OpenUri(Uri uri) => Host.Print("open: " + uri);
 
         public static double GetNamedSize(NamedSize size, Type targetElementType)
         {
@@ -133,11 +96,6 @@ namespace Xamarin.Forms
                 case NamedSize.Large: return 22;
                 default: return 14;
             }
-        }
-
-        public static double GetNamedSize(NamedSize size, Element targetElement)
-        {
-            return GetNamedSize(size, targetElement?.GetType());
         }
     }
 

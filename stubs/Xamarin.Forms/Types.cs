@@ -55,7 +55,7 @@ namespace Xamarin.Forms
             return FromRgba((int)(v >> 16) & 255, (int)(v >> 8) & 255, (int)v & 255, hex.Length == 8 ? (int)(v >> 24) & 255 : 255);
         }
 
-        internal static Color Parse(string s) => FromHex(s);
+        internal static Color Parse(string s) => s.StartsWith("#") ? FromHex(s) : throw new FormatException("Not a colour: " + s);
 
         public string ToHex() => string.Format("#{0:X2}{1:X2}{2:X2}{3:X2}", (int)(A * 255), (int)(R * 255), (int)(G * 255), (int)(B * 255));
         public bool Equals(Color other) => R == other.R && G == other.G && B == other.B && A == other.A;
@@ -165,10 +165,6 @@ namespace Xamarin.Forms
         public static Keyboard Default { get; } = new Keyboard("Default");
         public static Keyboard Text { get; } = new Keyboard("Text");
         public static Keyboard Numeric { get; } = new Keyboard("Numeric");
-        public static Keyboard Telephone { get; } = new Keyboard("Telephone");
-        public static Keyboard Email { get; } = new Keyboard("Email");
-        public static Keyboard Url { get; } = new Keyboard("Url");
-        public static Keyboard Chat { get; } = new Keyboard("Chat");
 
         public override string ToString() => name;
     }
@@ -251,18 +247,6 @@ namespace Xamarin.Forms
     {
         public ToggledEventArgs(bool value) => Value = value;
         public bool Value { get; }
-    }
-
-    public class ValueChangedEventArgs : EventArgs
-    {
-        public ValueChangedEventArgs(double oldValue, double newValue)
-        {
-            OldValue = oldValue;
-            NewValue = newValue;
-        }
-
-        public double OldValue { get; }
-        public double NewValue { get; }
     }
 
     public class SelectedItemChangedEventArgs : EventArgs

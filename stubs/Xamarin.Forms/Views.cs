@@ -1,11 +1,10 @@
 // Stand-in for Xamarin.Forms: the views (Label, Entry, Button, Switch, Slider, Image, ActivityIndicator, BoxView),
-// ListView with its cells and DataTemplate, and TapGestureRecognizer.
+// ListView with its ViewCells made from a DataTemplate, and TapGestureRecognizer.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Linq;
-using System.Windows.Input;
 
 namespace Xamarin.Forms
 {
@@ -14,24 +13,13 @@ namespace Xamarin.Forms
         public static readonly BindableProperty TextProperty = BindableProperty.Create(nameof(Text), typeof(string), typeof(Label));
         public static readonly BindableProperty TextColorProperty = BindableProperty.Create(nameof(TextColor), typeof(Color), typeof(Label), Color.Default);
 
-        public string Text
-        {
-            get { return (string)GetValue(TextProperty); }
-            set { SetValue(TextProperty, value); }
-        }
-
-        public Color TextColor
-        {
-            get { return (Color)GetValue(TextColorProperty); }
-            set { SetValue(TextColorProperty, value); }
-        }
+        public string Text { get => (string)GetValue(TextProperty); set => SetValue(TextProperty, value); }
+        public Color TextColor { get => (Color)GetValue(TextColorProperty); set => SetValue(TextColorProperty, value); }
 
         public double FontSize { get; set; } = 14;
         public FontAttributes FontAttributes { get; set; }
-        public string FontFamily { get; set; }
         public TextAlignment HorizontalTextAlignment { get; set; }
         public TextAlignment VerticalTextAlignment { get; set; }
-        public LineBreakMode LineBreakMode { get; set; } = LineBreakMode.WordWrap;
     }
 
     public class Entry : View
@@ -40,61 +28,35 @@ namespace Xamarin.Forms
             defaultBindingMode: BindingMode.TwoWay,
             propertyChanged: (b, o, n) => ((Entry)b).TextChanged?.Invoke(b, new TextChangedEventArgs((string)o, (string)n)));
 
-        public string Text
-        {
-            get { return (string)GetValue(TextProperty); }
-            set { SetValue(TextProperty, value); }
-        }
+        public string Text { get => (string)GetValue(TextProperty); set => SetValue(TextProperty, value); }
 
-        public string Placeholder { get; set; }
-        public Color PlaceholderColor { get; set; } = Color.Default;
         public Color TextColor { get; set; } = Color.Default;
         public Keyboard Keyboard { get; set; } = Keyboard.Default;
         public bool IsPassword { get; set; }
         public double FontSize { get; set; } = 14;
         public FontAttributes FontAttributes { get; set; }
         public TextAlignment HorizontalTextAlignment { get; set; }
-        public int MaxLength { get; set; } = int.MaxValue;
 
         public event EventHandler<TextChangedEventArgs> TextChanged;
         public event EventHandler Completed;
 
         /// <summary>The Enter key on the keyboard.</summary>
-        public void SendCompleted()
-        {
-            Completed?.Invoke(this, EventArgs.Empty);
-        }
+        public void SendCompleted() => Completed?.Invoke(this, EventArgs.Empty);
     }
 
     public class Button : View
     {
         public static readonly BindableProperty TextProperty = BindableProperty.Create(nameof(Text), typeof(string), typeof(Button));
 
-        public string Text
-        {
-            get { return (string)GetValue(TextProperty); }
-            set { SetValue(TextProperty, value); }
-        }
+        public string Text { get => (string)GetValue(TextProperty); set => SetValue(TextProperty, value); }
 
         public Color TextColor { get; set; } = Color.Default;
-        public Color BorderColor { get; set; } = Color.Default;
-        public double BorderWidth { get; set; } = -1;
-        public int CornerRadius { get; set; } = -1;
         public double FontSize { get; set; } = 14;
         public FontAttributes FontAttributes { get; set; }
-        public ICommand Command { get; set; }
-        public object CommandParameter { get; set; }
 
         public event EventHandler Clicked;
 
-        public void SendClicked()
-        {
-            if (Command != null && Command.CanExecute(CommandParameter))
-            {
-                Command.Execute(CommandParameter);
-            }
-            Clicked?.Invoke(this, EventArgs.Empty);
-        }
+        public void SendClicked() => Clicked?.Invoke(this, EventArgs.Empty);
     }
 
     public class Switch : View
@@ -102,14 +64,7 @@ namespace Xamarin.Forms
         public static readonly BindableProperty IsToggledProperty = BindableProperty.Create(nameof(IsToggled), typeof(bool), typeof(Switch), false,
             BindingMode.TwoWay, propertyChanged: (b, o, n) => ((Switch)b).Toggled?.Invoke(b, new ToggledEventArgs((bool)n)));
 
-        public bool IsToggled
-        {
-            get { return (bool)GetValue(IsToggledProperty); }
-            set { SetValue(IsToggledProperty, value); }
-        }
-
-        public Color OnColor { get; set; } = Color.Default;
-        public Color ThumbColor { get; set; } = Color.Default;
+        public bool IsToggled { get => (bool)GetValue(IsToggledProperty); set => SetValue(IsToggledProperty, value); }
 
         public event EventHandler<ToggledEventArgs> Toggled;
     }
@@ -117,23 +72,12 @@ namespace Xamarin.Forms
     public class Slider : View
     {
         public static readonly BindableProperty ValueProperty = BindableProperty.Create(nameof(Value), typeof(double), typeof(Slider), 0.0,
-            BindingMode.TwoWay,
-            propertyChanged: (b, o, n) => ((Slider)b).ValueChanged?.Invoke(b, new ValueChangedEventArgs((double)o, (double)n)),
-            coerceValue: (b, v) => Math.Min(((Slider)b).Maximum, Math.Max(((Slider)b).Minimum, (double)v)));
+            BindingMode.TwoWay, coerceValue: (b, v) => Math.Min(((Slider)b).Maximum, Math.Max(((Slider)b).Minimum, (double)v)));
 
-        public double Value
-        {
-            get { return (double)GetValue(ValueProperty); }
-            set { SetValue(ValueProperty, value); }
-        }
+        public double Value { get => (double)GetValue(ValueProperty); set => SetValue(ValueProperty, value); }
 
         public double Minimum { get; set; }
         public double Maximum { get; set; } = 1;
-        public Color MinimumTrackColor { get; set; } = Color.Default;
-        public Color MaximumTrackColor { get; set; } = Color.Default;
-        public Color ThumbColor { get; set; } = Color.Default;
-
-        public event EventHandler<ValueChangedEventArgs> ValueChanged;
     }
 
     public class Image : View
@@ -146,13 +90,8 @@ namespace Xamarin.Forms
     {
         public static readonly BindableProperty IsRunningProperty = BindableProperty.Create(nameof(IsRunning), typeof(bool), typeof(ActivityIndicator), false);
 
-        public bool IsRunning
-        {
-            get { return (bool)GetValue(IsRunningProperty); }
-            set { SetValue(IsRunningProperty, value); }
-        }
+        public bool IsRunning { get => (bool)GetValue(IsRunningProperty); set => SetValue(IsRunningProperty, value); }
 
-        public Color Color { get; set; } = Color.Default;
     }
 
     public class BoxView : View
@@ -162,20 +101,10 @@ namespace Xamarin.Forms
 
     public class TapGestureRecognizer : GestureRecognizer
     {
-        public int NumberOfTapsRequired { get; set; } = 1;
-        public ICommand Command { get; set; }
-        public object CommandParameter { get; set; }
 
         public event EventHandler Tapped;
 
-        internal void SendTapped(View sender)
-        {
-            if (Command != null && Command.CanExecute(CommandParameter))
-            {
-                Command.Execute(CommandParameter);
-            }
-            Tapped?.Invoke(sender, new TappedEventArgs(CommandParameter));
-        }
+        internal void SendTapped(View sender) => Tapped?.Invoke(sender, EventArgs.Empty);
     }
 
     public class DataTemplate
@@ -187,27 +116,11 @@ namespace Xamarin.Forms
             this.loadTemplate = loadTemplate;
         }
 
-        public DataTemplate(Type type) : this(() => Activator.CreateInstance(type))
-        {
-        }
-
-        public object CreateContent()
-        {
-            return loadTemplate();
-        }
+        public object CreateContent() => loadTemplate();
     }
 
     public abstract class Cell : Element
     {
-        public bool IsEnabled { get; set; } = true;
-        public double Height { get; set; } = -1;
-
-        public event EventHandler Tapped;
-
-        internal void SendTapped()
-        {
-            Tapped?.Invoke(this, EventArgs.Empty);
-        }
     }
 
     [ContentProperty("View")]
@@ -228,37 +141,7 @@ namespace Xamarin.Forms
             }
         }
 
-        internal override IEnumerable<Element> LogicalChildren
-        {
-            get
-            {
-                if (view != null)
-                {
-                    yield return view;
-                }
-            }
-        }
-    }
-
-    public class TextCell : Cell
-    {
-        public static readonly BindableProperty TextProperty = BindableProperty.Create(nameof(Text), typeof(string), typeof(TextCell));
-        public static readonly BindableProperty DetailProperty = BindableProperty.Create(nameof(Detail), typeof(string), typeof(TextCell));
-
-        public string Text
-        {
-            get { return (string)GetValue(TextProperty); }
-            set { SetValue(TextProperty, value); }
-        }
-
-        public string Detail
-        {
-            get { return (string)GetValue(DetailProperty); }
-            set { SetValue(DetailProperty, value); }
-        }
-
-        public Color TextColor { get; set; } = Color.Default;
-        public Color DetailColor { get; set; } = Color.Default;
+        internal override IEnumerable<Element> LogicalChildren => view == null ? new Element[0] : new Element[] { view };
     }
 
     /// <summary>A list of rows, one cell a source item made from ItemTemplate with the item as BindingContext.
@@ -274,17 +157,8 @@ namespace Xamarin.Forms
         List<Cell> rows = new List<Cell>();
         volatile bool dirty;
 
-        public IEnumerable ItemsSource
-        {
-            get { return (IEnumerable)GetValue(ItemsSourceProperty); }
-            set { SetValue(ItemsSourceProperty, value); }
-        }
-
-        public object SelectedItem
-        {
-            get { return GetValue(SelectedItemProperty); }
-            set { SetValue(SelectedItemProperty, value); }
-        }
+        public IEnumerable ItemsSource { get => (IEnumerable)GetValue(ItemsSourceProperty); set => SetValue(ItemsSourceProperty, value); }
+        public object SelectedItem { get => GetValue(SelectedItemProperty); set => SetValue(SelectedItemProperty, value); }
 
         public DataTemplate ItemTemplate
         {
@@ -297,21 +171,14 @@ namespace Xamarin.Forms
         }
 
         public bool HasUnevenRows { get; set; }
-        public int RowHeight { get; set; } = -1;
-        public Color SeparatorColor { get; set; } = Color.Default;
-        public bool IsPullToRefreshEnabled { get; set; }
 
         public event EventHandler<SelectedItemChangedEventArgs> ItemSelected;
-        public event EventHandler<ItemTappedEventArgs> ItemTapped;
 
         public void BatchBegin()
         {
         }
 
-        public void BatchCommit()
-        {
-            dirty = true;
-        }
+        public void BatchCommit() => dirty = true;
 
         /// <summary>The rows as shown now.</summary>
         internal IReadOnlyList<Cell> Rows
@@ -326,20 +193,10 @@ namespace Xamarin.Forms
             }
         }
 
-        internal override IEnumerable<Element> LogicalChildren
-        {
-            get { return rows; }
-        }
+        internal override IEnumerable<Element> LogicalChildren => rows;
 
-        /// <summary>A tap on a row: it becomes the selected item, then ItemTapped.</summary>
-        internal void TapRow(int index)
-        {
-            Cell cell = Rows[index];
-            object item = cell.BindingContext;
-            SelectedItem = item;
-            cell.SendTapped();
-            ItemTapped?.Invoke(this, new ItemTappedEventArgs(null, item, index));
-        }
+        /// <summary>A tap on a row: its item becomes the selected item.</summary>
+        internal void TapRow(int index) => SelectedItem = Rows[index].BindingContext;
 
         void OnItemsSourceChanged(IEnumerable oldSource, IEnumerable newSource)
         {
@@ -356,10 +213,7 @@ namespace Xamarin.Forms
             dirty = true;
         }
 
-        void OnCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
-        {
-            dirty = true;
-        }
+        void OnCollectionChanged(object sender, NotifyCollectionChangedEventArgs e) => dirty = true;
 
         void OnSelectedItemChanged(object item)
         {
@@ -378,7 +232,7 @@ namespace Xamarin.Forms
             rows = new List<Cell>();
             foreach (object item in Snapshot())
             {
-                object content = itemTemplate != null ? itemTemplate.CreateContent() : new TextCell { Text = item?.ToString() };
+                object content = itemTemplate != null ? itemTemplate.CreateContent() : new ViewCell { View = new Label { Text = item?.ToString() } };
                 Cell cell = content as Cell ?? new ViewCell { View = (View)content };
                 cell.BindingContext = item;
                 cell.Parent = this;

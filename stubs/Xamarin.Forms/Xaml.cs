@@ -10,7 +10,6 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.ExceptionServices;
 using System.Xml.Linq;
 
 namespace Xamarin.Forms
@@ -29,7 +28,7 @@ namespace Xamarin.Forms
                     return pi;
                 }
             }
-            return type.IsInterface ? type.GetInterfaces().Select(i => i.GetProperty(name)).FirstOrDefault(p => p != null) : null;
+            return null;
         }
 
         public static object ConvertTo(object value, Type type)
@@ -57,22 +56,11 @@ namespace Xamarin.Forms
             {
                 return op.Invoke(null, new[] { value });
             }
-            if (value is IConvertible && typeof(IConvertible).IsAssignableFrom(target))
-            {
-                return Convert.ChangeType(value, target, CultureInfo.InvariantCulture);
-            }
-            if (target == typeof(Thickness))
-            {
-                return new Thickness(Convert.ToDouble(value, CultureInfo.InvariantCulture));
-            }
-            return value;
+            return value is IConvertible && typeof(IConvertible).IsAssignableFrom(target) ? Convert.ChangeType(value, target, CultureInfo.InvariantCulture) : value;
         }
 
-        static MethodInfo Implicit(Type on, Type from, Type to = null)
-        {
-            return on.GetMethods(BindingFlags.Public | BindingFlags.Static).FirstOrDefault(m => m.Name == "op_Implicit"
-                && m.ReturnType == (to ?? on) && m.GetParameters()[0].ParameterType.IsAssignableFrom(from));
-        }
+        static MethodInfo Implicit(Type on, Type from, Type to = null) => on.GetMethods(BindingFlags.Public | BindingFlags.Static)
+            .FirstOrDefault(m => m.Name == "op_Implicit" && m.ReturnType == (to ?? on) && m.GetParameters()[0].ParameterType.IsAssignableFrom(from));
 
         /// <summary>A XAML attribute's text as a value of the type: names of static members (Color.Red, LayoutOptions.Fill,
         /// Keyboard.Numeric), #hex colours, "l,t,r,b" thickness, "x,y,w,h" bounds, enum flags, named font sizes, numbers.</summary>
@@ -102,25 +90,17 @@ namespace Xamarin.Forms
                 }
                 return Convert.ChangeType(s, type, CultureInfo.InvariantCulture);
             }
-            FieldInfo field = type.GetField(s, BindingFlags.Public | BindingFlags.Static | BindingFlags.IgnoreCase);
-            if (field != null && field.FieldType == type)
+            const BindingFlags statics = BindingFlags.Public | BindingFlags.Static | BindingFlags.IgnoreCase;
+            object named = type.GetField(s, statics)?.GetValue(null) ?? type.GetProperty(s, statics)?.GetValue(null);
+            if (type.IsInstanceOfType(named))
             {
-                return field.GetValue(null);
+                return named;
             }
-            PropertyInfo named = type.GetProperty(s, BindingFlags.Public | BindingFlags.Static | BindingFlags.IgnoreCase);
-            if (named != null && named.PropertyType == type)
+            MethodInfo make = type.GetMethod("Parse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(string) }, null)
+                ?? Implicit(type, typeof(string));
+            if (make != null && make.ReturnType == type)
             {
-                return named.GetValue(null);
-            }
-            MethodInfo parse = type.GetMethod("Parse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(string) }, null);
-            if (parse != null && parse.ReturnType == type)
-            {
-                return parse.Invoke(null, new object[] { s });
-            }
-            MethodInfo op = Implicit(type, typeof(string));
-            if (op != null)
-            {
-                return op.Invoke(null, new object[] { s });
+                return make.Invoke(null, new object[] { s });
             }
             TypeConverter converter = TypeDescriptor.GetConverter(type);
             if (converter.CanConvertFrom(typeof(string)))
@@ -167,8 +147,7 @@ namespace Xamarin.Forms.Xaml
         static readonly XName XKey = XName.Get("Key", XNs);
         static readonly Dictionary<string, Type> XTypes = new Dictionary<string, Type>
         {
-            { "String", typeof(string) }, { "Double", typeof(double) }, { "Int32", typeof(int) }, { "Boolean", typeof(bool) },
-            { "Single", typeof(float) }, { "Int64", typeof(long) }, { "Object", typeof(object) }
+            { "String", typeof(string) }, { "Double", typeof(double) }, { "Int32", typeof(int) }, { "Boolean", typeof(bool) }
         };
 
         readonly object root;
@@ -186,6 +165,7 @@ namespace Xamarin.Forms.Xaml
             this.parents = parents;
         }
 
+        /// <summary>An x:Reference to a name further on: the attribute is set again at the end.</summary>
         sealed class UnresolvedReference : Exception
         {
         }
@@ -315,27 +295,13 @@ namespace Xamarin.Forms.Xaml
             {
                 throw new XamlParseException("No attached property " + ownerName + "." + property);
             }
-            object value = Value(text, setter.GetParameters()[1].ParameterType, element, obj, null);
-            var binding = value as BindingBase;
-            if (binding != null)
-            {
-                ((BindableObject)obj).SetBinding(BindablePropertyOf(owner, property), binding);
-            }
-            else
-            {
-                setter.Invoke(null, new[] { obj, TypeConversion.ConvertTo(value, setter.GetParameters()[1].ParameterType) });
-            }
+            Type type = setter.GetParameters()[1].ParameterType;
+            setter.Invoke(null, new[] { obj, TypeConversion.ConvertTo(Value(text, type, element, obj, null), type) });
         }
 
-        static BindableProperty BindablePropertyOf(Type type, string name)
-        {
-            FieldInfo field = type.GetField(name + "Property", BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy);
-            if (field == null)
-            {
-                throw new XamlParseException(type.Name + "." + name + " is not a bindable property");
-            }
-            return (BindableProperty)field.GetValue(null);
-        }
+        static BindableProperty BindablePropertyOf(Type type, string name) =>
+            (BindableProperty)(type.GetField(name + "Property", BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy)
+                ?? throw new XamlParseException(type.Name + "." + name + " is not a bindable property")).GetValue(null);
 
         static void SetProperty(object obj, PropertyInfo pi, object value)
         {
@@ -447,13 +413,9 @@ namespace Xamarin.Forms.Xaml
             dictionary[key] = value;
         }
 
-        static string ContentProperty(Type type)
-        {
-            var attribute = (ContentPropertyAttribute)type.GetCustomAttributes(typeof(ContentPropertyAttribute), true).FirstOrDefault();
-            return attribute?.Name;
-        }
+        static string ContentProperty(Type type) => ((ContentPropertyAttribute)type.GetCustomAttributes(typeof(ContentPropertyAttribute), true).FirstOrDefault())?.Name;
 
-        // A handler for the event: the code-behind's method of that name (any access, sender and/or args or none).
+        // A handler for the event: the code-behind's method of that name (any access), with a signature the event can call.
         Delegate Handler(Type delegateType, string methodName)
         {
             MethodInfo method = null;
@@ -462,40 +424,12 @@ namespace Xamarin.Forms.Xaml
                 method = t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
                     .FirstOrDefault(m => m.Name == methodName);
             }
-            if (method == null)
+            Delegate handler = method == null ? null : Delegate.CreateDelegate(delegateType, root, method, false);
+            if (handler == null)
             {
-                throw new XamlParseException("No method " + methodName + " on " + root.GetType().Name);
+                throw new XamlParseException("No method " + methodName + " with the signature of " + delegateType.Name + " on " + root.GetType().Name);
             }
-            return Delegate.CreateDelegate(delegateType, root, method, false)
-                ?? Delegate.CreateDelegate(delegateType, new EventThunk(root, method), typeof(EventThunk).GetMethod(nameof(EventThunk.Invoke)));
-        }
-
-        sealed class EventThunk
-        {
-            readonly object target;
-            readonly MethodInfo method;
-
-            public EventThunk(object target, MethodInfo method)
-            {
-                this.target = target;
-                this.method = method;
-            }
-
-            public void Invoke(object sender, EventArgs e)
-            {
-                ParameterInfo[] ps = method.GetParameters();
-                object[] args = ps.Length == 0 ? new object[0]
-                    : ps.Length == 1 ? new[] { ps[0].ParameterType.IsInstanceOfType(e) ? e : sender }
-                    : new[] { sender, e };
-                try
-                {
-                    method.Invoke(target, args);
-                }
-                catch (TargetInvocationException ex)
-                {
-                    ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
-                }
-            }
+            return handler;
         }
 
         Type ResolveType(string ns, string name, bool extension)
@@ -629,7 +563,6 @@ namespace Xamarin.Forms.Xaml
                     case "Static": return Static(arg("Member"), element);
                     case "Reference": return Reference(arg("Name"));
                     case "Null": return null;
-                    case "Type": return TypeOf(arg("TypeName"), element);
                 }
             }
             else if ((ns == FormsNs || ns == "") && (name == "StaticResource" || name == "DynamicResource"))
@@ -665,10 +598,7 @@ namespace Xamarin.Forms.Xaml
             public object TargetObject { get; set; }
             public object TargetProperty { get; set; }
 
-            public object GetService(Type serviceType)
-            {
-                return serviceType.IsInstanceOfType(this) ? this : null;
-            }
+            public object GetService(Type serviceType) => serviceType.IsInstanceOfType(this) ? this : null;
         }
 
         Type TypeOf(string qualified, XElement element)

@@ -22,11 +22,11 @@ namespace ScanToStore.Tests
         public string Screen { get; private set; }
 
         /// <summary>The stand-in usage service that every start of the app posts to.</summary>
-        public static readonly QuaviDor.UsageService.UsageServer UsageService = StartUsageService();
+        public static readonly global::QuaviDor.UsageService.UsageServer UsageService = StartUsageService();
 
-        static QuaviDor.UsageService.UsageServer StartUsageService()
+        static global::QuaviDor.UsageService.UsageServer StartUsageService()
         {
-            var server = new QuaviDor.UsageService.UsageServer();
+            var server = new global::QuaviDor.UsageService.UsageServer();
             server.Start(0, Path.Combine(Path.GetTempPath(), "scantostore-tests-usage-" + System.Diagnostics.Process.GetCurrentProcess().Id + ".log"));
             Environment.SetEnvironmentVariable("QUAVIDOR_USAGE_URL", server.Url);
             return server;

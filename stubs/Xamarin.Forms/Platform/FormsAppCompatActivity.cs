@@ -8,6 +8,7 @@ namespace Xamarin.Forms.Platform.Android
     public class FormsAppCompatActivity : global::Android.App.Activity
     {
         Application application;
+        TextRenderer renderer;
 
         public static int TabLayoutResource { get; set; }
         public static int ToolbarResource { get; set; }
@@ -23,7 +24,7 @@ namespace Xamarin.Forms.Platform.Android
             this.application = application ?? throw new ArgumentNullException(nameof(application));
             Application.Current = application;
             Alerts.Clear();
-            var renderer = new TextRenderer(application);
+            renderer = new TextRenderer(application);
             Host.Render = renderer.Render;
             Host.Touch = renderer.Touch;
             Host.Post(application.SendStart);
@@ -42,6 +43,17 @@ namespace Xamarin.Forms.Platform.Android
             {
                 base.OnBackPressed();
             }
+        }
+
+        /// <summary>The activity ends: its screen is gone and takes no more touches.</summary>
+        protected override void OnDestroy()
+        {
+            if (renderer != null && Host.Render == renderer.Render)
+            {
+                Host.Render = null;
+                Host.Touch = null;
+            }
+            base.OnDestroy();
         }
     }
 }

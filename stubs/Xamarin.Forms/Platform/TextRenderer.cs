@@ -25,18 +25,7 @@ namespace Xamarin.Forms.Platform.Android
             this.application = application;
         }
 
-        Page TopPage
-        {
-            get
-            {
-                Page page = application.MainPage;
-                while (page is NavigationPage)
-                {
-                    page = ((NavigationPage)page).CurrentPage;
-                }
-                return page;
-            }
-        }
+        Page TopPage => application.MainPage is NavigationPage ? ((NavigationPage)application.MainPage).CurrentPage : application.MainPage;
 
         public string Render()
         {
@@ -45,8 +34,7 @@ namespace Xamarin.Forms.Platform.Android
             {
                 return "";
             }
-            // Rows are made first: their bindings may change the page (a switch's Toggled).
-            Visible(page, false).OfType<ListView>().ToList().ForEach(l => l.Rows.Count.ToString());
+            MakeRows(page);
             var sb = new StringBuilder();
             sb.AppendLine("== " + (string.IsNullOrEmpty(page.Title) ? "" : page.Title + " ") + "(" + page.GetType().Name + ") ==");
             List<ToolbarItem> items = page.ToolbarItems.ToList();
@@ -81,6 +69,15 @@ namespace Xamarin.Forms.Platform.Android
                 sb.AppendLine(Alerts.Current.ToString());
             }
             return sb.ToString().TrimEnd();
+        }
+
+        // Rows are made before the page is read: their bindings may change it (a switch's Toggled).
+        static void MakeRows(Page page)
+        {
+            foreach (ListView list in Visible(page, false).OfType<ListView>().ToList())
+            {
+                list.Rows.ToString();
+            }
         }
 
         static string Describe(VisualElement view)
@@ -118,11 +115,6 @@ namespace Xamarin.Forms.Platform.Android
 
         static string RowText(Cell cell)
         {
-            var text = cell as TextCell;
-            if (text != null)
-            {
-                return text.Text + (string.IsNullOrEmpty(text.Detail) ? "" : " | " + text.Detail);
-            }
             var parts = new StringBuilder();
             bool bar = false;
             foreach (VisualElement view in Visible(cell, true))
@@ -143,10 +135,7 @@ namespace Xamarin.Forms.Platform.Android
             return parts.ToString().TrimEnd();
         }
 
-        static string Name(Element element)
-        {
-            return element.StyleId ?? element.GetType().Name.ToLowerInvariant();
-        }
+        static string Name(Element element) => element.StyleId ?? element.GetType().Name.ToLowerInvariant();
 
         // The visible views under element, in order; list rows only when asked.
         static IEnumerable<VisualElement> Visible(Element element, bool rows)
@@ -190,7 +179,7 @@ namespace Xamarin.Forms.Platform.Android
             }
             else if (page != null)
             {
-                Visible(page, false).OfType<ListView>().ToList().ForEach(l => l.Rows.Count.ToString());
+                MakeRows(page);
                 TouchPage(page, verb, argument);
             }
             return true;
@@ -281,7 +270,7 @@ namespace Xamarin.Forms.Platform.Android
                     {
                         Host.Print("no menu item: " + argument);
                     }
-                    else if (item.IsEnabled)
+                    else
                     {
                         item.Activate();
                     }
