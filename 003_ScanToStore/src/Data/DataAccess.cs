@@ -495,7 +495,7 @@ namespace ScanToStore
                         qry = "SELECT t.Data1, t.TransactionDTS, t.IDX " +
                             "FROM TRX t " +
                                 "WHERE t.TransactionType = " + Convert.ToInt32(TRXType).ToString() +
-                                " ORDER BY TransactionDTS DESC";
+                                " ORDER BY TransactionDTS DESC, IDX DESC";
                         t = App.DAUtil.cn.Query<PageScan1.TRXExtended>(qry);
                         break;
                     default:
@@ -537,7 +537,7 @@ namespace ScanToStore
                             " FROM TRX t " +
                                 "WHERE t.TransactionType = " + Convert.ToInt32(TRXTypes.Scan_2).ToString() +
                                 " AND t.Data1 = ?" +
-                                " ORDER BY TransactionDTS DESC";
+                                " ORDER BY TransactionDTS DESC, IDX DESC";
                         t = App.DAUtil.cn.Query<PageScan2.TRXExtended>(qry, data1);
                         break;
                     default:
