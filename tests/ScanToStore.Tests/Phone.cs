@@ -83,6 +83,12 @@ namespace ScanToStore.Tests
             Start();
         }
 
+        /// <summary>The app's last usage post's response (WebServicesImplementation.LastResponse) as "result | errMsg"; null before there is one.</summary>
+        public string UsageResponse()
+        {
+            return session.UsageResponse();
+        }
+
         public void Dispose()
         {
             AppDomain.Unload(domain);
@@ -107,6 +113,12 @@ namespace ScanToStore.Tests
             public string Execute(string command)
             {
                 return AndroidHost.Execute(command);
+            }
+
+            public string UsageResponse()
+            {
+                var response = ((ScanToStore.Droid.WebServicesImplementation)DependencyService.Get<IWebServices>()).LastResponse;
+                return response == null ? null : response.result + " | " + response.errMsg;
             }
 
             public string BehindLicence()
