@@ -286,6 +286,7 @@ namespace ScanToStore
                 switch (TRXType)
                 {
                     case TRXTypes.Scan_1:
+                    case TRXTypes.Scan_Duplicate:
                         qry = "SELECT t.SerialNo, t.Data1, t.TransactionDTS " +
                             "FROM TRX t " +
                                 "WHERE t.TransactionType = " + Convert.ToInt32(TRXType).ToString() +

@@ -44,6 +44,7 @@ namespace ScanToStore
             App.bcr.InitScanner();
             App.bcr.DataAvailable += OnBCRDataAvailable;
             tbData1.TextChanged += OnTextChanged;
+            tbData2.TextChanged += OnTextChanged;
             PromptLevel = PromptLevel;
         }
 
@@ -53,6 +54,7 @@ namespace ScanToStore
             App.bcr.DataAvailable -= OnBCRDataAvailable;
             App.bcr.DeInitScanner();
             tbData1.TextChanged -= OnTextChanged;
+            tbData2.TextChanged -= OnTextChanged;
         }
 
         void OnBCRDataAvailable(object sender, EventArgs e)
@@ -111,7 +113,7 @@ namespace ScanToStore
             }
         }
 
-        void KBEnter_Pressed()
+        void KBEnter_Pressed(object sender, EventArgs e)
         {
             try
             {

@@ -229,16 +229,16 @@ namespace ScanToStore
             }
         }
 
-        private void KBEnter_Pressed()
+        private void KBEnter_Pressed(object sender, EventArgs e)
         {
             try
             {
                 Sound.Beep(Sounds.BEEP_3600_070);
                 Enter_Pressed();
             }
-            catch (Exception e)
+            catch (Exception ex)
             {
-                Log.WriteLog("KBEnter_Pressed: " + e.Message);
+                Log.WriteLog("KBEnter_Pressed: " + ex.Message);
             }
         }
 
@@ -571,7 +571,7 @@ namespace ScanToStore
                 var file = new Java.IO.File(context.GetExternalFilesDir(null), filename);
                 var os = new Java.IO.FileOutputStream(file);
                 var str = "";
-                App.DAUtil.GetScannedData(TRXTypes.Scan_1, ref str);
+                App.DAUtil.GetScannedData(TRXTypes.Scan_Duplicate, ref str);
                 var bytesToSend = System.Text.Encoding.ASCII.GetBytes(str);
                 os.Write(bytesToSend);
                 os.Close();
