@@ -69,15 +69,7 @@ namespace ScanToStore
                 string password = tbPassword.Text == null ? "" : tbPassword.Text.Trim();
                 if (password.Length > 0)
                 {
-                    // only a password that decrypts back to itself can be typed at PagePassword later
-                    string encrypted = Crypto.encrypt(password);
-                    if (encrypted == null || Crypto.decrypt(encrypted) != password)
-                    {
-                        Sound.Beep(Sounds.ERROR_BLEEP_4);
-                        await DisplayAlert("Invalid Password", "Use letters, digits and common symbols only", "Ok");
-                        return;
-                    }
-                    GlobalVariables.Config.Password = encrypted;
+                    GlobalVariables.Config.Password = Crypto.encrypt(password);
                 }
                 // an empty password keeps the old one
 
