@@ -115,11 +115,6 @@ namespace Android.OS
     /// <summary>A handler on the main loop (the base class of the app's EMDK listeners).</summary>
     public class Handler
     {
-        public bool Post(Action action)
-        {
-            App.AndroidHost.Post(action);
-            return true;
-        }
     }
 
     public static class Build

@@ -161,16 +161,6 @@ namespace Java.IO
         public File(File parent, string child) : this(Path.Combine(parent.AbsolutePath, child))
         {
         }
-
-        public string Name
-        {
-            get { return Path.GetFileName(AbsolutePath); }
-        }
-
-        public bool Exists()
-        {
-            return System.IO.File.Exists(AbsolutePath) || Directory.Exists(AbsolutePath);
-        }
     }
 
     public class OutputStream
