@@ -25,13 +25,11 @@ namespace QuaviDor.UsageService
         private readonly object fileLock = new object();
         private HttpListener listener;
         private Thread thread;
-        private int requestCount;
 
         public int Port { get; private set; }
         public string LogFile { get; private set; }
         public string Url { get { return "http://127.0.0.1:" + Port + "/QuaviDor/Usage.asmx"; } }
         // PostUsage requests answered so far (recorded or not).
-        public int RequestCount { get { return Volatile.Read(ref requestCount); } }
 
         // Port 0 takes a free port; logFile null or empty means usage.log in the current folder.
         public void Start(int port, string logFile)
@@ -149,7 +147,6 @@ namespace QuaviDor.UsageService
                     Console.WriteLine("PostUsage recorded: " + string.Join(" | ", values));
                 }
 
-                Interlocked.Increment(ref requestCount);
                 Reply(ctx, 200, "text/xml; charset=utf-8", Envelope(
                     "<PostUsageResponse xmlns=\"" + ServiceNamespace + "\"><PostUsageResult>" + result + "</PostUsageResult></PostUsageResponse>"));
             }

@@ -251,14 +251,9 @@ namespace Xamarin.Forms
 
     public class SelectedItemChangedEventArgs : EventArgs
     {
-        public SelectedItemChangedEventArgs(object selectedItem, int selectedItemIndex)
-        {
-            SelectedItem = selectedItem;
-            SelectedItemIndex = selectedItemIndex;
-        }
+        public SelectedItemChangedEventArgs(object selectedItem) => SelectedItem = selectedItem;
 
         public object SelectedItem { get; }
-        public int SelectedItemIndex { get; }
     }
 }
 

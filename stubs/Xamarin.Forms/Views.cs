@@ -217,8 +217,7 @@ namespace Xamarin.Forms
 
         void OnSelectedItemChanged(object item)
         {
-            int index = item == null ? -1 : rows.FindIndex(c => Equals(c.BindingContext, item));
-            ItemSelected?.Invoke(this, new SelectedItemChangedEventArgs(item, index));
+            ItemSelected?.Invoke(this, new SelectedItemChangedEventArgs(item));
         }
 
         void Rebuild()
