@@ -3,6 +3,7 @@
 //   AC:3F:A4:01:02:03=Shop ZQ520;AC:3F:A4:04:05:06=Back Office ZD420|PAPER_OUT
 // (Bluetooth MAC=friendly name, optional |state: READY (default), HEAD_OPEN, PAPER_OUT, PAUSED,
 // or OFF: out of reach, neither discovered nor connectable).
+// The setting may instead be the path of a file that lists them, one a line: edit it to change a printer's state during a run.
 // Each write a printer receives is appended to <data folder>/printers/<MAC without ':'>.zpl,
 // where the data folder is MyDocuments (the app's data folder on this host).
 using System;
@@ -36,7 +37,11 @@ namespace LinkOS.Plugin
         {
             var printers = new List<PrinterInReach>();
             string setting = Environment.GetEnvironmentVariable("LINKOS_PRINTERS") ?? "";
-            foreach (string entry in setting.Split(';'))
+            if (File.Exists(setting))
+            {
+                setting = File.ReadAllText(setting);
+            }
+            foreach (string entry in setting.Split(';', '\n'))
             {
                 if (entry.Trim().Length == 0)
                 {

@@ -46,24 +46,30 @@ namespace ScanToStore.Tests
                 Assert.Contains("AC:3F:A4:01:02:03\nShop ZQ520\nReady", phone.Screen);
 
                 string list = phone.Do("scan 111");
+                Assert.Contains("Shop ZQ520\nPrinting...", list);
                 Assert.Contains("1 record", list);
                 Assert.Contains("1. [ ] 111 | ", list);
                 string label = File.ReadAllText(Labels);
                 Assert.Contains("^FO120,0", label);
                 Assert.Contains("^FD111^FS", label);
 
+                string ready = phone.Do("wait 2");
+                Assert.Contains("sound: beep_2600_03_070", ready);
+                Assert.Contains("Shop ZQ520\nReady", ready);
+
                 Assert.Contains("<Scan + Duplicate  (00001)>", phone.Do("back"));
             }
         }
 
         [Fact]
-        public void PrinterNotReadyShowsWhyAndStoresNothing()
+        public void PrinterThatRunsOutOfPaperShowsWhyAndStoresNothing()
         {
-            Environment.SetEnvironmentVariable("LINKOS_PRINTERS", Printer + "|PAPER_OUT");
             using (var phone = OnScanDuplicate())
             {
-                Assert.Contains("Not ready: Paper out", phone.Screen);
-                Assert.Contains("[tbData1]  (disabled)", phone.Screen);
+                Environment.SetEnvironmentVariable("LINKOS_PRINTERS", Printer + "|PAPER_OUT");
+                string error = phone.Do("wait 2");
+                Assert.Contains("Not ready: Paper out", error);
+                Assert.Contains("[tbData1]  (disabled)", error);
 
                 Assert.Contains("0 records", phone.Do("scan 111"));
                 Assert.False(File.Exists(Labels));
@@ -92,7 +98,7 @@ namespace ScanToStore.Tests
         }
 
         [Fact]
-        public void NewOffsetsAreStoredAndUsedByTheNextLabel()
+        public void NewOffsetsAreStoredAndUsedByTheNextScannedLabel()
         {
             using (var phone = OnScanDuplicate())
             {
@@ -107,8 +113,8 @@ namespace ScanToStore.Tests
                 Assert.Contains("<int name=\"DuplicatorPrinter_X\" value=\"50\" />", config);
                 Assert.Contains("<int name=\"DuplicatorPrinter_Y\" value=\"30\" />", config);
 
-                phone.Do("type tbData1 222");
-                phone.Do("enter tbData1");
+                phone.Do("wait 2");
+                Assert.Contains("1 record", phone.Do("scan 222"));
                 Assert.Contains("^FO50,30^BY2\r\n^BCN,100,Y,N,N\r\n^FH^FD222^FS", File.ReadAllText(Labels));
             }
         }

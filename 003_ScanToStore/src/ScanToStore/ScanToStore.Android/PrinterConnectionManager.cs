@@ -23,15 +23,15 @@ namespace ScanToStore
             public IPrinterStatus printerStatus;
         }
 
+        private const int StatusInterval = 1000;
         private ILogging Log = DependencyService.Get<ILogging>();
-
         private readonly object connectionLock = new object();
         private readonly object statusLock = new object();
         private IConnection connection;
         private IZebraPrinter printer;
+        private Timer statusTimer;
         private StatusStructure status;
         private int connecting;
-        private int generation;
 
         public event EventHandler OnStatusChange;
 
@@ -55,14 +55,13 @@ namespace ScanToStore
                 {
                     return;
                 }
-                int thisGeneration = generation;
 
                 // A retry after an error stays on the error until it has an answer.
                 if (Status._statuslevel != StatusLevel.ERROR)
                 {
                     SetStatus(StatusLevel.INPROGRESS, "Connecting...", null);
                 }
-                Task.Run(() => ConnectPrinter(thisGeneration));
+                Task.Run(() => ConnectPrinter());
             }
             catch (Exception ex)
             {
@@ -71,17 +70,13 @@ namespace ScanToStore
             }
         }
 
-        private void ConnectPrinter(int thisGeneration)
+        private void ConnectPrinter()
         {
             string mac = GlobalVariables.Config.DuplicatorPrinter_MAC;
             try
             {
                 lock (connectionLock)
                 {
-                    if (thisGeneration != generation)
-                    {
-                        return;
-                    }
                     CloseConnection();
 
                     if (string.IsNullOrWhiteSpace(mac))
@@ -90,34 +85,19 @@ namespace ScanToStore
                         return;
                     }
 
-                    IConnection newConnection = ConnectionBuilder.Current.Build("BT:" + mac);
-                    newConnection.Open();
-                    IZebraPrinter newPrinter = ZebraPrinterFactory.Current.GetInstance(newConnection);
-                    IPrinterStatus printerStatus = newPrinter.GetCurrentStatus();
+                    connection = ConnectionBuilder.Current.Build("BT:" + mac);
+                    connection.Open();
+                    printer = ZebraPrinterFactory.Current.GetInstance(connection);
 
-                    if (printerStatus.IsReadyToPrint)
-                    {
-                        connection = newConnection;
-                        printer = newPrinter;
-                        SetStatus(StatusLevel.OK, "Ready", printerStatus);
-                    }
-                    else
-                    {
-                        // Not kept open: the watchdog connects again until the printer is ready.
-                        newConnection.Close();
-                        SetStatus(StatusLevel.ERROR, NotReadyText(printerStatus), null);
-                    }
+                    // While connected, the printer's status is checked and reported at a steady interval.
+                    CheckStatus(null);
+                    statusTimer = new Timer(CheckStatus, null, StatusInterval, StatusInterval);
                 }
-            }
-            catch (ConnectionException ex)
-            {
-                Log.WriteLog("ConnectPrinter: " + ex.Message);
-                SetStatus(StatusLevel.ERROR, "Cannot connect to " + mac, null);
             }
             catch (Exception ex)
             {
                 Log.WriteLog("ConnectPrinter: " + ex.Message);
-                SetStatus(StatusLevel.ERROR, "Connection failed", null);
+                SetStatus(StatusLevel.ERROR, "Cannot connect to " + mac, null);
             }
             finally
             {
@@ -125,11 +105,39 @@ namespace ScanToStore
             }
         }
 
+        private void CheckStatus(object state)
+        {
+            lock (connectionLock)
+            {
+                try
+                {
+                    if (printer == null)
+                    {
+                        return;
+                    }
+                    IPrinterStatus printerStatus = printer.GetCurrentStatus();
+                    if (printerStatus.IsReadyToPrint)
+                    {
+                        SetStatus(StatusLevel.OK, "Ready", printerStatus);
+                    }
+                    else
+                    {
+                        SetStatus(StatusLevel.ERROR, NotReadyText(printerStatus), printerStatus);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    Log.WriteLog("CheckStatus: " + ex.Message);
+                    CloseConnection();
+                    SetStatus(StatusLevel.ERROR, "Connection lost", null);
+                }
+            }
+        }
+
         public void Disconnect()
         {
             try
             {
-                Interlocked.Increment(ref generation);
                 lock (connectionLock)
                 {
                     CloseConnection();
@@ -144,40 +152,30 @@ namespace ScanToStore
 
         public bool PrintLabel(string data)
         {
-            try
+            lock (connectionLock)
             {
-                lock (connectionLock)
+                try
                 {
-                    if (connection == null || printer == null || !connection.IsConnected)
+                    if (printer == null)
                     {
                         SetStatus(StatusLevel.ERROR, "Printer not connected", null);
                         return false;
                     }
 
                     SetStatus(StatusLevel.PRINTING, "Printing...", Status.printerStatus);
-
-                    IPrinterStatus printerStatus = printer.GetCurrentStatus();
-                    if (!printerStatus.IsReadyToPrint)
-                    {
-                        CloseConnection();
-                        SetStatus(StatusLevel.ERROR, NotReadyText(printerStatus), null);
-                        return false;
-                    }
-
                     connection.Write(Encoding.UTF8.GetBytes(LabelZpl(data, GlobalVariables.Config.DuplicatorPrinter_X, GlobalVariables.Config.DuplicatorPrinter_Y)));
-                    SetStatus(StatusLevel.OK, "Ready", printerStatus);
+
+                    // The next check, a full interval after the print, reports the printer's status again.
+                    statusTimer.Change(StatusInterval, StatusInterval);
                     return true;
                 }
-            }
-            catch (Exception ex)
-            {
-                Log.WriteLog("PrintLabel: " + ex.Message);
-                lock (connectionLock)
+                catch (Exception ex)
                 {
+                    Log.WriteLog("PrintLabel: " + ex.Message);
                     CloseConnection();
+                    SetStatus(StatusLevel.ERROR, "Print failed", null);
+                    return false;
                 }
-                SetStatus(StatusLevel.ERROR, "Print failed", null);
-                return false;
             }
         }
 
@@ -220,6 +218,10 @@ namespace ScanToStore
         {
             try
             {
+                if (statusTimer != null)
+                {
+                    statusTimer.Dispose();
+                }
                 if (connection != null)
                 {
                     connection.Close();
@@ -231,6 +233,7 @@ namespace ScanToStore
             }
             finally
             {
+                statusTimer = null;
                 connection = null;
                 printer = null;
             }
@@ -240,10 +243,6 @@ namespace ScanToStore
         {
             lock (statusLock)
             {
-                if (status._statuslevel == level && status._status == text && status.printerStatus == printerStatus)
-                {
-                    return;
-                }
                 status._statuslevel = level;
                 status._status = text;
                 status.printerStatus = printerStatus;
@@ -254,7 +253,7 @@ namespace ScanToStore
             }
             catch (Exception ex)
             {
-                Log.WriteLog("OnStatusChange: " + ex.Message);
+                Log.WriteLog("SetStatus: " + ex.Message);
             }
         }
     }
