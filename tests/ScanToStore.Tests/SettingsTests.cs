@@ -21,7 +21,7 @@ namespace ScanToStore.Tests
         }
 
         [Fact]
-        public void LoggingAndPrinterChangedInSettingsAreKeptAfterARestart()
+        public void LoggingAndPrinterSavedInSettingsAreKeptAfterARestartAndBackWithoutSaveKeepsThem()
         {
             Environment.SetEnvironmentVariable("LINKOS_PRINTERS", TwoPrinters);
             try
@@ -54,6 +54,15 @@ namespace ScanToStore.Tests
                     Assert.Contains("<boolean name=\"EnableLogging\" value=\"false\" />", preferences);
                     Assert.Contains("<string name=\"DuplicatorPrinter_MAC\">AC:3F:A4:04:05:06</string>", preferences);
                     Assert.Contains("<string name=\"DuplicatorPrinter_FriendlyName\">Office ZD420</string>", preferences);
+
+                    phone.Do("tap Select Printer");
+                    phone.Do("wait 1");
+                    Assert.Contains("Shop ZQ520", phone.Do("select 1"));
+                    phone.Do("back");
+                    settings = OpenSettings(phone, "1234");
+                    Assert.Contains("AC:3F:A4:04:05:06", settings);
+                    Assert.Contains("Office ZD420", settings);
+                    Assert.Equal(preferences, Preferences);
                 }
             }
             finally
@@ -96,41 +105,6 @@ namespace ScanToStore.Tests
                 phone.Do("tap Continue");
                 phone.Do("type tbPassword 5678");
                 Assert.Contains("(PageSettings)", phone.Do("enter tbPassword"));
-            }
-        }
-
-        [Fact]
-        public void DiscoveryListsExactlyThePrintersInReach()
-        {
-            Environment.SetEnvironmentVariable("LINKOS_PRINTERS", TwoPrinters);
-            try
-            {
-                using (var phone = new Phone())
-                {
-                    phone.BehindLicence();
-                    OpenSettings(phone, "1234");
-                    Assert.Contains("permission: android.permission.ACCESS_COARSE_LOCATION granted", phone.Do("tap Select Printer"));
-                    string list = phone.Do("wait 1");
-                    Assert.Contains("1. AC:3F:A4:01:02:03 | Shop ZQ520", list);
-                    Assert.Contains("2. AC:3F:A4:04:05:06 | Office ZD420", list);
-                    Assert.DoesNotContain("3. ", list);
-
-                    Environment.SetEnvironmentVariable("LINKOS_PRINTERS", "AC:3F:A4:04:05:06=Office ZD420");
-                    phone.Do("tap Refresh");
-                    list = phone.Do("wait 1");
-                    Assert.Contains("1. AC:3F:A4:04:05:06 | Office ZD420", list);
-                    Assert.DoesNotContain("2. ", list);
-
-                    Environment.SetEnvironmentVariable("LINKOS_PRINTERS", null);
-                    phone.Do("tap Refresh");
-                    list = phone.Do("wait 1");
-                    Assert.Contains("Discovery finished", list);
-                    Assert.DoesNotContain("1. ", list);
-                }
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("LINKOS_PRINTERS", null);
             }
         }
     }

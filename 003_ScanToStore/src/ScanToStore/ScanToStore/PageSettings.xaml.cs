@@ -10,6 +10,8 @@ namespace ScanToStore
         ILogging Log = DependencyService.Get<ILogging>();
         ISound Sound = DependencyService.Get<ISound>();
         IToast toast = DependencyService.Get<IToast>();
+        string storedPrinterMAC = GlobalVariables.Config.DuplicatorPrinter_MAC;
+        string storedPrinterFriendlyName = GlobalVariables.Config.DuplicatorPrinter_FriendlyName;
 
         public PageSettings()
         {
@@ -90,7 +92,9 @@ namespace ScanToStore
         {
             try
             {
-                // back without Save: nothing written
+                // back without Save: nothing written, and the stored printer stays in use
+                GlobalVariables.Config.DuplicatorPrinter_MAC = storedPrinterMAC;
+                GlobalVariables.Config.DuplicatorPrinter_FriendlyName = storedPrinterFriendlyName;
                 Sound.Beep(Sounds.SWEEP_DOWN);
                 Navigation.PopAsync();
             }
