@@ -10,19 +10,10 @@ namespace LinkOS.Plugin
     {
         public static IConnectionBuilder Current { get; } = new ConnectionBuilder();
 
-        /// <summary>"BT:" + MAC (or a bare MAC) gives a Bluetooth connection; other descriptors ("TCP:...") reach nothing.</summary>
+        /// <summary>"BT:" + MAC gives a Bluetooth connection to that address.</summary>
         public IConnection Build(string descriptor)
         {
-            string d = (descriptor ?? "").Trim();
-            if (d.StartsWith("BT:", StringComparison.OrdinalIgnoreCase))
-            {
-                return new BluetoothConnection(d.Substring(3));
-            }
-            if (d.StartsWith("TCP:", StringComparison.OrdinalIgnoreCase) || d.Contains("."))
-            {
-                return new TcpConnection(d);
-            }
-            return new BluetoothConnection(d);
+            return new BluetoothConnection(descriptor.Substring(3));
         }
     }
 
@@ -95,36 +86,6 @@ namespace LinkOS.Plugin
         public override string ToString()
         {
             return "Bluetooth:" + MACAddress;
-        }
-    }
-
-    /// <summary>A network connection: no network printers are in reach, so it never opens.</summary>
-    public class TcpConnection : IConnection
-    {
-        private readonly string address;
-
-        public TcpConnection(string address)
-        {
-            this.address = address;
-        }
-
-        public bool IsConnected
-        {
-            get { return false; }
-        }
-
-        public void Open()
-        {
-            throw new ConnectionException("Could not connect to device " + address + ": no network printers in reach");
-        }
-
-        public void Close()
-        {
-        }
-
-        public void Write(byte[] data)
-        {
-            throw new ConnectionException("The connection to " + address + " is not open");
         }
     }
 

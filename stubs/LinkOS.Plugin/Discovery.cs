@@ -36,22 +36,6 @@ namespace LinkOS.Plugin
         }
     }
 
-    public class DiscoveredPrinterUsb : IDiscoveredPrinterUsb
-    {
-        public DiscoveredPrinterUsb(string address)
-        {
-            Address = address;
-        }
-
-        public string Address { get; private set; }
-        public bool HasPermissionToCommunicate { get; private set; }
-
-        public void RequestPermission(Context context)
-        {
-            HasPermissionToCommunicate = true;
-        }
-    }
-
     internal static class Discovery
     {
         // Discovery runs on a worker thread and reports to the handler from there.

@@ -95,12 +95,6 @@ namespace QuaviDor.UsageService
         {
             try
             {
-                if (ctx.Request.HttpMethod != "POST")
-                {
-                    Reply(ctx, 200, "text/plain; charset=utf-8", "QuaviDor usage service stand-in: POST a SOAP 1.1 PostUsage (" + ServiceNamespace + ") here.\n");
-                    return;
-                }
-
                 XmlDocument doc = new XmlDocument();
                 XmlNode request;
                 try

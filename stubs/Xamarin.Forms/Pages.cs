@@ -193,7 +193,6 @@ namespace Xamarin.Forms
     {
         IReadOnlyList<Page> NavigationStack { get; }
         void InsertPageBefore(Page page, Page before);
-        void RemovePage(Page page);
         Task PushAsync(Page page);
         Task PushAsync(Page page, bool animated);
         Task<Page> PopAsync();
@@ -217,7 +216,6 @@ namespace Xamarin.Forms
 
         public IReadOnlyList<Page> NavigationStack => (page as NavigationPage ?? page.Host)?.Stack ?? new List<Page>();
         public void InsertPageBefore(Page newPage, Page before) => Nav.Insert(newPage, before);
-        public void RemovePage(Page oldPage) => Nav.Remove(oldPage);
         public Task PushAsync(Page newPage) => Nav.PushAsync(newPage);
         public Task PushAsync(Page newPage, bool animated) => Nav.PushAsync(newPage);
         public Task<Page> PopAsync() => Nav.PopAsync();
@@ -306,18 +304,6 @@ namespace Xamarin.Forms
             }
             stack.Insert(index, page);
             Adopt(page);
-        }
-
-        internal void Remove(Page page)
-        {
-            if (page == CurrentPage)
-            {
-                PopAsync();
-            }
-            else if (stack.Remove(page))
-            {
-                Release(page);
-            }
         }
 
         /// <summary>Back: the current page first; else pop; false at the root.</summary>

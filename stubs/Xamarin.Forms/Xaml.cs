@@ -130,13 +130,6 @@ namespace Xamarin.Forms.Xaml
             }
             return view;
         }
-
-        /// <summary>Loads XAML text into view.</summary>
-        public static TXaml LoadFromXaml<TXaml>(this TXaml view, string xaml)
-        {
-            new XamlLoader(view, view.GetType().Assembly, new List<object>()).LoadRoot(XDocument.Parse(xaml).Root);
-            return view;
-        }
     }
 
     sealed class XamlLoader

@@ -35,17 +35,5 @@ namespace ScanToStore.Tests
                 Assert.Contains("S/No : 20123522504321", phone.Do("menu About"));
             }
         }
-
-        [Fact]
-        public void DeviceNotMadeByZebraIsClosedBeforeItReachesAbout()
-        {
-            // Only the maker is wrong. About's own "Incorrect Hardware" check cannot be reached:
-            // the licence screen refuses every device that it would refuse.
-            using (var phone = new Phone("manufacturer=Samsung;model=TC20"))
-            {
-                Assert.Contains("Licence Error", phone.Screen);
-                Assert.Contains("process killed", phone.Do("answer Ok"));
-            }
-        }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using Android.App;
-using Xamarin.Forms;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -83,12 +82,6 @@ namespace ScanToStore.Tests
             Start();
         }
 
-        /// <summary>The app's last usage post's response (WebServicesImplementation.LastResponse) as "result | errMsg"; null before there is one.</summary>
-        public string UsageResponse()
-        {
-            return session.UsageResponse();
-        }
-
         public void Dispose()
         {
             AppDomain.Unload(domain);
@@ -113,12 +106,6 @@ namespace ScanToStore.Tests
             public string Execute(string command)
             {
                 return AndroidHost.Execute(command);
-            }
-
-            public string UsageResponse()
-            {
-                var response = ((ScanToStore.Droid.WebServicesImplementation)DependencyService.Get<IWebServices>()).LastResponse;
-                return response == null ? null : response.result + " | " + response.errMsg;
             }
 
             public string BehindLicence()

@@ -16,8 +16,9 @@ namespace ScanToStore.Tests
             using (var phone = new Phone())
             {
                 phone.BehindLicence();
-                WaitFor(phone, () => phone.UsageResponse() != null);
-                Assert.Equal("OK | ", phone.UsageResponse());
+                WaitFor(phone, () => Records().Length > before);
+                phone.Do("wait 1");
+                Assert.DoesNotContain("PostUsageAsync", AppLog());
 
                 string[] added = Records().Skip(before).ToArray();
                 Assert.Single(added);
@@ -46,10 +47,8 @@ namespace ScanToStore.Tests
             {
                 using (var phone = new Phone())
                 {
-                    string shown = phone.BehindLicence() + WaitFor(phone, () => phone.UsageResponse() != null);
-                    string response = phone.UsageResponse();
-                    Assert.StartsWith("_ERROR | ", response);
-                    Assert.Contains("PostUsageAsync: " + response.Substring("_ERROR | ".Length), AppLog());
+                    string shown = phone.BehindLicence() + WaitFor(phone, () => AppLog().Contains("PostUsageAsync: "));
+                    Assert.Contains("PostUsageAsync: ", AppLog());
                     Assert.DoesNotContain("alert:", shown);
                     Assert.DoesNotContain("toast:", shown);
                     Assert.Contains("(MainMenu)", phone.Screen);

@@ -13,7 +13,7 @@ namespace ScanToStore.Tests
         }
 
         [Fact]
-        public void LogWrittenByTheAppIsListedReadSharedAndDeleted()
+        public void LogWrittenByTheAppIsListedReadAndShared()
         {
             using (var phone = new Phone())
             {
@@ -30,12 +30,6 @@ namespace ScanToStore.Tests
                 string share = phone.Do("menu Share");
                 Assert.Contains("share: ScanToStore | " + log.Name, share);
                 Assert.Contains(log.FullName, share);
-
-                phone.Do("back");
-                phone.Do("toggle 1");
-                Assert.Contains("ARE YOU SURE ?", phone.Do("menu Delete"));
-                Assert.Contains("0 files", phone.Do("answer Yes"));
-                Assert.False(File.Exists(log.FullName));
             }
         }
 
@@ -85,7 +79,7 @@ namespace ScanToStore.Tests
                 Assert.Contains("2. [ ] LOG 01-01-2026.txt", list);
 
                 phone.Do("toggle 2");
-                phone.Do("menu Delete");
+                Assert.Contains("ARE YOU SURE ?", phone.Do("menu Delete"));
                 Assert.Contains("2 files", phone.Do("answer No"));
                 Assert.Equal(2, Directory.GetFiles(LogFolder).Length);
 

@@ -10,9 +10,6 @@ namespace ScanToStore.Droid
     {
         private ILogging Log = DependencyService.Get<ILogging>();
 
-        // The answer to the last PostUsageAsync (result and error message).
-        public WebServiceReturnData.PostUsageAsyncResponse LastResponse { get; private set; }
-
         public async void UsageAsync()
         {
             try
@@ -104,7 +101,6 @@ namespace ScanToStore.Droid
                     ws.Dispose();
             }
 
-            LastResponse = response;
             if (response.result != Result.OK)
             {
                 Log.WriteLog("PostUsageAsync: " + response.errMsg);

@@ -9,7 +9,7 @@ namespace ScanToStore
         private static DataAccess dataAccess;
 
         /// <summary>
-        /// The barcode reader, created once
+        /// The barcode reader, created with the app
         /// </summary>
         public static IBarcodeReader bcr;
 
@@ -30,11 +30,8 @@ namespace ScanToStore
         {
             InitializeComponent();
 
-            if (bcr == null)
-            {
-                bcr = DependencyService.Get<IBarcodeReader>();
-                bcr.Create();
-            }
+            bcr = DependencyService.Get<IBarcodeReader>();
+            bcr.Create();
 
             MainPage = new NavigationPage(new PageLicence());
         }
