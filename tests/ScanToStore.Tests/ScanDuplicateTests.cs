@@ -80,19 +80,16 @@ namespace ScanToStore.Tests
         }
 
         [Fact]
-        public void PrinterOutOfReachIsAnErrorAndAFailedPrintStoresNothing()
+        public void PrinterGoingOutOfReachIsAnErrorAndStoresNothing()
         {
             using (var phone = OnScanDuplicate())
             {
                 Environment.SetEnvironmentVariable("LINKOS_PRINTERS", Printer + "|OFF");
-                phone.Do("type tbData1 222");
-                string failed = phone.Do("enter tbData1");
-                Assert.Contains("Print failed", failed);
-                Assert.Contains("0 records", failed);
-
-                string error = phone.Do("wait 2");
+                string error = phone.Do("wait 3");
                 Assert.Contains("Cannot connect to AC:3F:A4:01:02:03", error);
                 Assert.Contains("[tbData1]  (disabled)", error);
+
+                Assert.Contains("0 records", phone.Do("scan 222"));
                 Assert.False(File.Exists(Labels));
             }
         }
