@@ -96,11 +96,7 @@ namespace LinkOS.Plugin
         /// <summary>The printer on an open connection (the SDK asks it for its control language: it must answer).</summary>
         public IZebraPrinter GetInstance(IConnection connection)
         {
-            var bluetooth = connection as BluetoothConnection;
-            if (bluetooth == null)
-            {
-                throw new ConnectionException("No printer answers on " + (connection == null ? "no connection" : connection.ToString()));
-            }
+            var bluetooth = (BluetoothConnection)connection;
             bluetooth.Printer();
             return new ZebraPrinter(bluetooth);
         }

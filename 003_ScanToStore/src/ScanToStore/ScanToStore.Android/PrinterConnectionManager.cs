@@ -90,8 +90,8 @@ namespace ScanToStore
                     printer = ZebraPrinterFactory.Current.GetInstance(connection);
 
                     // While connected, the printer's status is checked and reported at a steady interval.
-                    CheckStatus(null);
                     statusTimer = new Timer(CheckStatus, null, StatusInterval, StatusInterval);
+                    CheckStatus(null);
                 }
             }
             catch (Exception ex)

@@ -63,10 +63,6 @@ namespace ScanToStore.QuaviDor {
                 this.PostUsageCompleted(this, new PostUsageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
-        
-        public new void CancelAsync(object userState) {
-            base.CancelAsync(userState);
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
