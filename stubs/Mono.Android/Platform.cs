@@ -6,10 +6,21 @@ using Android.App;
 
 namespace Android.Media
 {
-    /// <summary>Plays one of the app's raw sounds: the device's speaker is a line on the console.</summary>
+    /// <summary>
+    /// Plays one of the app's raw sounds: the device's speaker is a line on the console. Each player holds
+    /// one of the device's native players until it is released, and the device has only so many.
+    /// </summary>
     public class MediaPlayer
     {
+        const int NativePlayers = 32;
+        static int held;
         string sound;
+        bool released;
+
+        public MediaPlayer()
+        {
+            System.Threading.Interlocked.Increment(ref held);
+        }
 
         public bool IsPlaying
         {
@@ -18,11 +29,25 @@ namespace Android.Media
 
         public static MediaPlayer Create(Content.Context context, int resid)
         {
+            if (held >= NativePlayers)
+            {
+                return null;
+            }
             return new MediaPlayer { sound = AndroidHost.ResourceName("Raw", resid) ?? ("#" + resid) };
         }
 
         public void Reset()
         {
+        }
+
+        public void Release()
+        {
+            if (!released)
+            {
+                released = true;
+                sound = null;
+                System.Threading.Interlocked.Decrement(ref held);
+            }
         }
 
         public void Start()

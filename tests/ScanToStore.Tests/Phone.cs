@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using Android.App;
 using Xunit;
 
@@ -51,6 +52,13 @@ namespace ScanToStore.Tests
         public static string DataFolder
         {
             get { return Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments); }
+        }
+
+        /// <summary>What the app has written to its log files.</summary>
+        public static string AppLog()
+        {
+            string dir = Path.Combine(DataFolder, "LOGS");
+            return Directory.Exists(dir) ? string.Concat(Directory.GetFiles(dir, "LOG*.txt").Select(File.ReadAllText)) : "";
         }
 
         void Start()

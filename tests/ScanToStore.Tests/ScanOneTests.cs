@@ -44,6 +44,12 @@ namespace ScanToStore.Tests
 
                 phone.Do("type tbData1 " + new string('7', 250));
                 Assert.Contains("1 record\n", phone.Do("enter tbData1"));
+
+                for (int i = 0; i < 40; i++)
+                {
+                    screen = phone.Do("enter tbData1");
+                }
+                Assert.Contains("sound: error_bleep_04_master", screen);
             }
         }
 
@@ -71,6 +77,13 @@ namespace ScanToStore.Tests
 
                 Assert.Matches(@"1\. \[x\] 333 \|[\s\S]*2\. \[x\] 111 \|", phone.Do("menu Select All"));
                 Assert.Matches(@"1\. \[ \] 333 \|[\s\S]*2\. \[ \] 111 \|", phone.Do("menu Deselect All"));
+
+                phone.Do("menu Select All");
+                phone.Do("menu Delete");
+                screen = phone.Do("answer Yes");
+                Assert.Contains("0 records", screen);
+                Assert.DoesNotContain("[Share]", screen);
+                Assert.DoesNotContain("ShareButton", Phone.AppLog());
             }
         }
 

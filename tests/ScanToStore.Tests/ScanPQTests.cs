@@ -63,6 +63,24 @@ namespace ScanToStore.Tests
         }
 
         [Fact]
+        public void ARecordThatCannotBeStoredShowsTheErrorOverThePage()
+        {
+            using (var phone = OnScanPQ())
+            using (var other = new SQLite.SQLiteConnection(Path.Combine(Phone.DataFolder, "StS.db3")))
+            {
+                other.Execute("BEGIN IMMEDIATE");
+                phone.Do("scan 111");
+                phone.Do("type tbData2 5");
+                Assert.Contains("CANNOT STORE TRANSACTION!", phone.Do("enter tbData2"));
+                other.Execute("ROLLBACK");
+
+                string page = phone.Do("tap Continue");
+                Assert.Contains("SCAN PRODUCT", page);
+                Assert.Contains("0 records", page);
+            }
+        }
+
+        [Fact]
         public void ShareWritesSerialProductQuantityAndTimeLines()
         {
             using (var phone = OnScanPQ())

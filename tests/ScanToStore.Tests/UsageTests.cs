@@ -18,7 +18,7 @@ namespace ScanToStore.Tests
                 phone.BehindLicence();
                 WaitFor(phone, () => Records().Length > before);
                 phone.Do("wait 1");
-                Assert.DoesNotContain("PostUsageAsync", AppLog());
+                Assert.DoesNotContain("PostUsageAsync", Phone.AppLog());
 
                 string[] added = Records().Skip(before).ToArray();
                 Assert.Single(added);
@@ -47,8 +47,8 @@ namespace ScanToStore.Tests
             {
                 using (var phone = new Phone())
                 {
-                    string shown = phone.BehindLicence() + WaitFor(phone, () => AppLog().Contains("PostUsageAsync: "));
-                    Assert.Contains("PostUsageAsync: ", AppLog());
+                    string shown = phone.BehindLicence() + WaitFor(phone, () => Phone.AppLog().Contains("PostUsageAsync: "));
+                    Assert.Contains("PostUsageAsync: ", Phone.AppLog());
                     Assert.DoesNotContain("alert:", shown);
                     Assert.DoesNotContain("toast:", shown);
                     Assert.Contains("(MainMenu)", phone.Screen);
@@ -64,12 +64,6 @@ namespace ScanToStore.Tests
         {
             string log = Phone.UsageService.LogFile;
             return File.Exists(log) ? File.ReadAllLines(log) : new string[0];
-        }
-
-        static string AppLog()
-        {
-            string dir = Path.Combine(Phone.DataFolder, "LOGS");
-            return Directory.Exists(dir) ? string.Concat(Directory.GetFiles(dir, "LOG*.txt").Select(File.ReadAllText)) : "";
         }
 
         // Lets the app run until done() or 10 s; returns what the device showed meanwhile.

@@ -177,7 +177,7 @@ namespace ScanToStore
                 }
                 else
                 {
-                    foreach (ToolbarItem b in ToolbarItems) { if (b.Text == "Delete") { ToolbarItems.Remove(b); } }
+                    foreach (ToolbarItem b in ToolbarItems.ToList()) { if (b.Text == "Delete") { ToolbarItems.Remove(b); } }
                 }
             }
             catch (Exception)
@@ -228,7 +228,7 @@ namespace ScanToStore
                 }
                 else
                 {
-                    foreach (ToolbarItem b in ToolbarItems) { if (b.Text == "Share") { ToolbarItems.Remove(b); } }
+                    foreach (ToolbarItem b in ToolbarItems.ToList()) { if (b.Text == "Share") { ToolbarItems.Remove(b); } }
                 }
             }
             catch (Exception ex)

@@ -31,7 +31,7 @@ namespace ScanToStore
             try
             {
                 string password = tbPassword.Text.Trim();
-                if (password == Crypto.decrypt(GlobalVariables.Config.Password) || password == "MASTER_PASSWORD_PLACEHOLDER")
+                if (password == Crypto.decrypt(GlobalVariables.Config.Password))
                 {
                     Sound.Beep(Sounds.GOOD_BLEEP);
                     result = true;

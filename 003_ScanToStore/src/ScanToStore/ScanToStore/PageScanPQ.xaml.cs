@@ -161,7 +161,7 @@ namespace ScanToStore
                             if (!App.DAUtil.StoreTRX(t))
                             {
                                 Navigation.PushAsync(new PageError("CANNOT STORE TRANSACTION!", 30, "", Sounds.ERROR_BLEEP_4));
-                                PromptLevel = PL.Back;
+                                PromptLevel = PL.GetData1;
                             }
                             else
                             {
@@ -284,7 +284,7 @@ namespace ScanToStore
                 }
                 else
                 {
-                    foreach (var o in ToolbarItems)
+                    foreach (var o in ToolbarItems.ToList())
                     {
                         if (o.Text == "Delete")
                         {
@@ -328,7 +328,7 @@ namespace ScanToStore
                 }
                 else
                 {
-                    foreach (var o in ToolbarItems)
+                    foreach (var o in ToolbarItems.ToList())
                     {
                         if (o.Text == "Share")
                         {

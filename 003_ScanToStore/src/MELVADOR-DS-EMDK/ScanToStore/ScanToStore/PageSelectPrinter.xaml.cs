@@ -67,7 +67,7 @@ namespace ScanToStore
                 // Clear the list
                 if (printerList != null && printerList.Count > 0)
                 {
-                    printerList.Clear();
+                    Device.BeginInvokeOnMainThread(() => printerList.Clear());
                 }
 
                 // Discover printers.

@@ -32,85 +32,85 @@ namespace ScanToStore.Droid
                 switch (sound)
                 {
                     case Sounds.GOOD_BLEEP:
-                        mp.Reset();
+                        mp.Release();
                         mp = Android.Media.MediaPlayer.Create(Android.App.Application.Context, ScanToStore.Droid.Resource.Raw.good_beep_master);
                         mp.Start();
                         break;
 
                     case Sounds.BEEP_2400_070:
-                        mp.Reset();
+                        mp.Release();
                         mp = Android.Media.MediaPlayer.Create(Android.App.Application.Context, ScanToStore.Droid.Resource.Raw.beep_2400_03_070);
                         mp.Start();
                         break;
 
                     case Sounds.BEEP_2400_130:
-                        mp.Reset();
+                        mp.Release();
                         mp = Android.Media.MediaPlayer.Create(Android.App.Application.Context, ScanToStore.Droid.Resource.Raw.beep_2400_03_130);
                         mp.Start();
                         break;
 
                     case Sounds.BEEP_2600_070:
-                        mp.Reset();
+                        mp.Release();
                         mp = Android.Media.MediaPlayer.Create(Android.App.Application.Context, ScanToStore.Droid.Resource.Raw.beep_2600_03_070);
                         mp.Start();
                         break;
 
                     case Sounds.BEEP_2600_130:
-                        mp.Reset();
+                        mp.Release();
                         mp = Android.Media.MediaPlayer.Create(Android.App.Application.Context, ScanToStore.Droid.Resource.Raw.beep_2600_03_130);
                         mp.Start();
                         break;
 
                     case Sounds.BEEP_3600_070:
-                        mp.Reset();
+                        mp.Release();
                         mp = Android.Media.MediaPlayer.Create(Android.App.Application.Context, ScanToStore.Droid.Resource.Raw.beep_3600_03_070);
                         mp.Start();
                         break;
 
                     case Sounds.BEEP_3600_130:
-                        mp.Reset();
+                        mp.Release();
                         mp = Android.Media.MediaPlayer.Create(Android.App.Application.Context, ScanToStore.Droid.Resource.Raw.beep_3600_03_130);
                         mp.Start();
                         break;
 
                     case Sounds.ERROR_BLEEP_1:
-                        mp.Reset();
+                        mp.Release();
                         mp = Android.Media.MediaPlayer.Create(Android.App.Application.Context, ScanToStore.Droid.Resource.Raw.error_bleep_01_master);
                         mp.Start();
                         break;
 
                     case Sounds.ERROR_BLEEP_4:
-                        mp.Reset();
+                        mp.Release();
                         mp = Android.Media.MediaPlayer.Create(Android.App.Application.Context, ScanToStore.Droid.Resource.Raw.error_bleep_04_master);
                         mp.Start();
                         break;
 
                     case Sounds.ERROR_WARBLE:
-                        mp.Reset();
+                        mp.Release();
                         mp = Android.Media.MediaPlayer.Create(Android.App.Application.Context, ScanToStore.Droid.Resource.Raw.error_warble_master);
                         mp.Start();
                         break;
 
                     case Sounds.NEW_MSG:
-                        mp.Reset();
+                        mp.Release();
                         mp = Android.Media.MediaPlayer.Create(Android.App.Application.Context, ScanToStore.Droid.Resource.Raw.new_msg_master);
                         mp.Start();
                         break;
 
                     case Sounds.SIREN_1:
-                        mp.Reset();
+                        mp.Release();
                         mp = Android.Media.MediaPlayer.Create(Android.App.Application.Context, ScanToStore.Droid.Resource.Raw.siren_1_mix);
                         mp.Start();
                         break;
 
                     case Sounds.SWEEP_DOWN:
-                        mp.Reset();
+                        mp.Release();
                         mp = Android.Media.MediaPlayer.Create(Android.App.Application.Context, ScanToStore.Droid.Resource.Raw.sweep_down_master);
                         mp.Start();
                         break;
 
                     case Sounds.SWEEP_UP:
-                        mp.Reset();
+                        mp.Release();
                         mp = Android.Media.MediaPlayer.Create(Android.App.Application.Context, ScanToStore.Droid.Resource.Raw.sweep_up_master);
                         mp.Start();
                         break;
