@@ -12,4 +12,4 @@ mono "$top/stubs/UsageService/bin/Debug/net48/UsageService.exe" --port "$port" -
 service=$!
 trap 'kill $service 2>/dev/null || true' EXIT
 export QUAVIDOR_USAGE_URL="http://127.0.0.1:$port/QuaviDor/Usage.asmx"
-HOME="$data" mono "$top/stubs/Mono.Android/Launcher/bin/Debug/net48/AndroidLauncher.exe" "$top/003_ScanToStore/src/bin/Debug/net48/ScanToStore.dll"
+HOME="$data" mono "$top/stubs/Mono.Android/Launcher/bin/Debug/net48/AndroidLauncher.exe" "$top/ScanToStore/bin/Debug/net48/ScanToStore.dll"
