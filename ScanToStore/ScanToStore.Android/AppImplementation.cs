@@ -94,8 +94,7 @@ namespace ScanToStore.Droid
                             {
                                 //To return the OEM info, permissions must be enabled, either via XML Profile 
                                 //(such as "oemconfigPermissions.xml"), or via Developer Tools.
-                                String data = "";
-                                data = GetOEMSerialNo();
+                                String data = GetOEMSerialNo();
                                 if (data != null)
                                 {
                                     DeviceSerialNoRetrievedEventArgs info = new DeviceSerialNoRetrievedEventArgs { SerialNo = data };
@@ -279,7 +278,6 @@ namespace ScanToStore.Droid
                 if (scanner == null)
                 {
                     var scannerInfos = this.barcodeManager.SupportedDevicesInfo;
-                    scannerInfos = this.barcodeManager.SupportedDevicesInfo;
                     foreach (var si in scannerInfos)
                     {
                         if (si.FriendlyName == "2D Barcode Imager")

@@ -325,7 +325,7 @@ namespace ScanToStore
                         }
 
                         list.ItemsSource = trxitems;
-                        list.IsVisible = trxitems.Count == 0 ? false : true;
+                        list.IsVisible = trxitems.Count > 0;
 
                         break;
 
@@ -344,7 +344,7 @@ namespace ScanToStore
                         }
 
                         list2.ItemsSource = trxitems;
-                        list2.IsVisible = trxitems.Count == 0 ? false : true;
+                        list2.IsVisible = trxitems.Count > 0;
                         break;
                 }
             }
@@ -431,18 +431,18 @@ namespace ScanToStore
 
                 if (trxitems.Count > 0)
                 {
-                    bool found1 = false;
-                    bool found2 = false;
+                    bool selectAllFound = false;
+                    bool deselectAllFound = false;
 
                     foreach (ToolbarItem i in this.ToolbarItems)
                     {
-                        if (i.Text == "Select All") found1 = true;
-                        if (i.Text == "Deselect All") found2 = true;
+                        if (i.Text == "Select All") selectAllFound = true;
+                        if (i.Text == "Deselect All") deselectAllFound = true;
                     }
-                    if (!found1)
+                    if (!selectAllFound)
                         ToolbarItems.Add(new ToolbarItem("Select All", null, SelectAll_Pressed, ToolbarItemOrder.Secondary));
 
-                    if (!found2)
+                    if (!deselectAllFound)
                         ToolbarItems.Add(new ToolbarItem("Deselect All", null, DeSelectAll_Pressed, ToolbarItemOrder.Secondary));
                 }
                 else

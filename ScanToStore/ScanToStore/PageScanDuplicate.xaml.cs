@@ -253,17 +253,16 @@ namespace ScanToStore
                         string value = tbData1.Text;
                         if (value.Length > 0)
                         {
-                            TransactionStructureV1 d_data;
-                            d_data = new TransactionStructureV1();
-                            d_data.SerialNo = d.SerialNo;
-                            d_data.TransactionDTS = DateTime.Now;
-                            d_data.trxType = TRXTypes.Scan_Duplicate;
-                            d_data.Data1 = value;
-                            d_data.Data2 = "";
-                            d_data.trxStatus = TRXStatus.Pending;
-                            if (connectionManager.PrintLabel(d_data.Data1))
+                            TransactionStructureV1 trx = new TransactionStructureV1();
+                            trx.SerialNo = d.SerialNo;
+                            trx.TransactionDTS = DateTime.Now;
+                            trx.trxType = TRXTypes.Scan_Duplicate;
+                            trx.Data1 = value;
+                            trx.Data2 = "";
+                            trx.trxStatus = TRXStatus.Pending;
+                            if (connectionManager.PrintLabel(trx.Data1))
                             {
-                                if (!App.DAUtil.StoreTRX(d_data))
+                                if (!App.DAUtil.StoreTRX(trx))
                                 {
                                     Navigation.PushAsync(new PageError("CANNOT STORE TRANSACTION!", 30, "", Sounds.ERROR_BLEEP_4));
                                 }
@@ -350,9 +349,9 @@ namespace ScanToStore
                 if (ToggledCount > 0)
                 {
                     var DeleteFound = false;
-                    foreach (var T in base.ToolbarItems)
+                    foreach (var toolbarItem in base.ToolbarItems)
                     {
-                        if (T.Text == "Delete") DeleteFound = true;
+                        if (toolbarItem.Text == "Delete") DeleteFound = true;
                     }
                     if (!DeleteFound)
                     {
@@ -367,11 +366,11 @@ namespace ScanToStore
                 }
                 else
                 {
-                    foreach (var T in base.ToolbarItems)
+                    foreach (var toolbarItem in base.ToolbarItems)
                     {
-                        if (T.Text == "Delete")
+                        if (toolbarItem.Text == "Delete")
                         {
-                            base.ToolbarItems.Remove(T);
+                            base.ToolbarItems.Remove(toolbarItem);
                             break;
                         }
                     }
@@ -394,10 +393,10 @@ namespace ScanToStore
                         // row found, ensure that BurgerMenu is visible
                         var SelectAllItem = false;
                         var DeSelectAllItem = false;
-                        foreach (var T in base.ToolbarItems)
+                        foreach (var toolbarItem in base.ToolbarItems)
                         {
-                            if (T.Text == "Select All") SelectAllItem = true;
-                            if (T.Text == "Deselect All") DeSelectAllItem = true;
+                            if (toolbarItem.Text == "Select All") SelectAllItem = true;
+                            if (toolbarItem.Text == "Deselect All") DeSelectAllItem = true;
                         }
                         if (!SelectAllItem)
                         {
@@ -433,9 +432,9 @@ namespace ScanToStore
                 
                 // ensure label offsets in list
                 var LabelOffsetsItem = false;
-                foreach (var T in base.ToolbarItems)
+                foreach (var toolbarItem in base.ToolbarItems)
                 {
-                    if (T.Text == "Label Offsets") LabelOffsetsItem = true;
+                    if (toolbarItem.Text == "Label Offsets") LabelOffsetsItem = true;
                 }
                 if (!LabelOffsetsItem)
                 {
@@ -462,9 +461,9 @@ namespace ScanToStore
                 if (trxitems.Count > 0)
                 {
                     var ShareItem = false;
-                    foreach (var T in base.ToolbarItems)
+                    foreach (var toolbarItem in base.ToolbarItems)
                     {
-                        if (T.Text == "Share") ShareItem = true;
+                        if (toolbarItem.Text == "Share") ShareItem = true;
                     }
                     if (!ShareItem)
                     {
@@ -478,11 +477,11 @@ namespace ScanToStore
                 }
                 else
                 {
-                    foreach (var T in base.ToolbarItems)
+                    foreach (var toolbarItem in base.ToolbarItems)
                     {
-                        if (T.Text == "Share")
+                        if (toolbarItem.Text == "Share")
                         {
-                            base.ToolbarItems.Remove(T);
+                            base.ToolbarItems.Remove(toolbarItem);
                             break;
                         }
                     }
@@ -514,7 +513,7 @@ namespace ScanToStore
                     }
                 }
                 list.ItemsSource = trxitems;
-                list.IsVisible = trxitems.Count == 0 ? false : true;
+                list.IsVisible = trxitems.Count > 0;
             }
             catch (Exception ex)
             {
@@ -576,8 +575,8 @@ namespace ScanToStore
                 os.Write(bytesToSend);
                 os.Close();
 
-                var share2Platform = DependencyService.Get<IShare>();
-                await share2Platform.Share("ScanToStore", filename, file);
+                var share = DependencyService.Get<IShare>();
+                await share.Share("ScanToStore", filename, file);
             }
             catch (Exception ex)
             {

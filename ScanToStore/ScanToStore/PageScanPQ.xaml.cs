@@ -262,7 +262,6 @@ namespace ScanToStore
                     {
                         case PL.GetData1:
                             var DeleteItemFound = false;
-                            DeleteItemFound = false;
                             foreach (var o in ToolbarItems)
                             {
                                 if (o.Text == "Delete")
@@ -359,18 +358,16 @@ namespace ScanToStore
                         // Set all to toggled if required before following update
                         if (ForceIsToggled)
                         {
-                            foreach (var o in trxitems) { o.IsToggled = true; };
+                            foreach (var o in trxitems) { o.IsToggled = true; }
                         }
                         list.ItemsSource = trxitems;
-                        list.IsVisible = trxitems.Count == 0 ? false : true;
+                        list.IsVisible = trxitems.Count > 0;
                         break;
                 }
-                return;
             }
             catch (Exception ex)
             {
                 Log.WriteLog("PopulateListView: " + ex.Message);
-                return;
             }
             finally
             {
@@ -480,12 +477,10 @@ namespace ScanToStore
             {
                 Sound.Beep(Sounds.SWEEP_UP);
                 PopulateListView(true);
-                return;
             }
             catch (Exception ex)
             {
                 Log.WriteLog("SelectAll_Pressed: " + ex.Message);
-                return;
             }
         }
 
@@ -495,12 +490,10 @@ namespace ScanToStore
             {
                 Sound.Beep(Sounds.SWEEP_DOWN);
                 PopulateListView();
-                return;
             }
             catch (Exception ex)
             {
                 Log.WriteLog("DeSelectAll_Pressed: " + ex.Message);
-                return;
             }
         }
 
@@ -508,8 +501,6 @@ namespace ScanToStore
         {
             try
             {
-                string content;
-
                 Sound.Beep(Sounds.BEEP_3600_130);
 
                 Context ctx = Application.Context;
@@ -517,27 +508,21 @@ namespace ScanToStore
                 Java.IO.File file = new Java.IO.File(ctx.GetExternalFilesDir(null), filename);
                 Java.IO.OutputStream outStream = new Java.IO.FileOutputStream(file);
 
-                string p = "";
-                App.DAUtil.GetScannedDataPQ(ref p);
-                {
-                    content = p;
-                }
+                string content = "";
+                App.DAUtil.GetScannedDataPQ(ref content);
 
-                byte[] z = System.Text.Encoding.ASCII.GetBytes(content);
+                byte[] bytes = System.Text.Encoding.ASCII.GetBytes(content);
 
-                outStream.Write(z);
+                outStream.Write(bytes);
                 outStream.Close();
 
                 var shareInstance = DependencyService.Get<IShare>();
                 await shareInstance.Share("ScanToStore", filename, file);
-
-                return;
             }
             catch (Exception ex)
             {
                 Log.WriteLog("Share_Pressed: " + ex.Message);
                 await DisplayAlert("Share Failed", ex.Message, "Ok");
-                return;
             }
         }
     }

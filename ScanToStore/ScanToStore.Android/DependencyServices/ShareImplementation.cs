@@ -64,8 +64,7 @@ namespace ScanToStore.Droid
             Intent intent = new Intent(Intent.ActionSend);
             intent.SetType(type);
 
-            Android.Net.Uri contentUri = null;
-            contentUri = FileProvider.GetUriForFile(context, Android.App.Application.Context.Resources.GetString(ScanToStore.Droid.Resource.String.fileProvider), file);
+            Android.Net.Uri contentUri = FileProvider.GetUriForFile(context, Android.App.Application.Context.Resources.GetString(ScanToStore.Droid.Resource.String.fileProvider), file);
 
             intent.PutExtra(Intent.ExtraStream, contentUri);
             intent.PutExtra(Intent.ExtraText, String.Empty);
