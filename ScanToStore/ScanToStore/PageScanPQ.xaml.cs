@@ -161,12 +161,8 @@ namespace ScanToStore
                             if (!App.DAUtil.StoreTRX(t))
                             {
                                 Navigation.PushAsync(new PageError("CANNOT STORE TRANSACTION!", 30, "", Sounds.ERROR_BLEEP_4));
-                                PromptLevel = PL.GetData1;
                             }
-                            else
-                            {
-                                PromptLevel = PL.GetData1;
-                            }
+                            PromptLevel = PL.GetData1;
                         }
                         else
                         {
