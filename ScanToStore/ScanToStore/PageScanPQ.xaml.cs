@@ -232,7 +232,7 @@ namespace ScanToStore
                         entry.Text = e.OldTextValue;
                         Sound.Beep(Sounds.ERROR_BLEEP_1);
                     }
-                    if (e.NewTextValue.Contains(","))
+                    else if (e.NewTextValue.Contains(","))
                     {
                         entry.Text = e.NewTextValue.Replace(",", "");
                     }
@@ -504,13 +504,19 @@ namespace ScanToStore
                 Java.IO.File file = new Java.IO.File(ctx.GetExternalFilesDir(null), filename);
                 Java.IO.OutputStream outStream = new Java.IO.FileOutputStream(file);
 
-                string content = "";
-                App.DAUtil.GetScannedDataPQ(ref content);
+                try
+                {
+                    string content = "";
+                    App.DAUtil.GetScannedDataPQ(ref content);
 
-                byte[] bytes = System.Text.Encoding.ASCII.GetBytes(content);
+                    byte[] bytes = System.Text.Encoding.UTF8.GetBytes(content);
 
-                outStream.Write(bytes);
-                outStream.Close();
+                    outStream.Write(bytes);
+                }
+                finally
+                {
+                    outStream.Close();
+                }
 
                 var shareInstance = DependencyService.Get<IShare>();
                 await shareInstance.Share("ScanToStore", filename, file);

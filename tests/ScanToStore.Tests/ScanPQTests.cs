@@ -43,6 +43,7 @@ namespace ScanToStore.Tests
                 phone.Do("type tbData1 222");
                 phone.Do("enter tbData1");
                 Assert.Contains("[tbData2] 15", phone.Do("type tbData2 1,5"));
+                Assert.Contains("[tbData2] 15\n", phone.Do("type tbData2 " + new string('1', 249) + ",5"));
                 Assert.Contains("1. [ ] 222 | Qty: 15 | ", phone.Do("enter tbData2"));
             }
         }
