@@ -297,12 +297,17 @@ namespace ScanToStore
 
                 var file = new Java.IO.File(context.GetExternalFilesDir(null), fname);
                 var stream = new Java.IO.FileOutputStream(file);
-                string filedata = "";
-                App.DAUtil.GetScannedData(TRXTypes.Scan_1, ref filedata);
-                byte[] bytes = System.Text.Encoding.ASCII.GetBytes(filedata);
-                stream.Write(bytes);
-
-                stream.Close();
+                try
+                {
+                    string filedata = "";
+                    App.DAUtil.GetScannedData(TRXTypes.Scan_1, ref filedata);
+                    byte[] bytes = System.Text.Encoding.UTF8.GetBytes(filedata);
+                    stream.Write(bytes);
+                }
+                finally
+                {
+                    stream.Close();
+                }
                 IShare s = DependencyService.Get<IShare>();
                 await s.Share("ScanToStore", fname, file);
             }

@@ -508,12 +508,17 @@ namespace ScanToStore
                     var saveFile = new Java.IO.File(context.GetExternalFilesDir(null), fname);
                     Java.IO.OutputStream outputStream = new Java.IO.FileOutputStream(saveFile);
 
-                    string response = "";
-                    App.DAUtil.GetScannedData2(ShareTRXList, ref response);
-                    byte[] b = System.Text.Encoding.ASCII.GetBytes(response);
-                    outputStream.Write(b);
-
-                    outputStream.Close();
+                    try
+                    {
+                        string response = "";
+                        App.DAUtil.GetScannedData2(ShareTRXList, ref response);
+                        byte[] b = System.Text.Encoding.UTF8.GetBytes(response);
+                        outputStream.Write(b);
+                    }
+                    finally
+                    {
+                        outputStream.Close();
+                    }
 
                     var sh = DependencyService.Get<IShare>();
                     await sh.Share("ScanToStore", fname, saveFile);

@@ -569,11 +569,17 @@ namespace ScanToStore
 
                 var file = new Java.IO.File(context.GetExternalFilesDir(null), filename);
                 var os = new Java.IO.FileOutputStream(file);
-                var str = "";
-                App.DAUtil.GetScannedData(TRXTypes.Scan_Duplicate, ref str);
-                var bytesToSend = System.Text.Encoding.ASCII.GetBytes(str);
-                os.Write(bytesToSend);
-                os.Close();
+                try
+                {
+                    var str = "";
+                    App.DAUtil.GetScannedData(TRXTypes.Scan_Duplicate, ref str);
+                    var bytesToSend = System.Text.Encoding.UTF8.GetBytes(str);
+                    os.Write(bytesToSend);
+                }
+                finally
+                {
+                    os.Close();
+                }
 
                 var share = DependencyService.Get<IShare>();
                 await share.Share("ScanToStore", filename, file);

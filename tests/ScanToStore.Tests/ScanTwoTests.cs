@@ -103,6 +103,8 @@ namespace ScanToStore.Tests
                 phone.Do("scan K1");
                 phone.Do("scan A");
                 phone.Do("scan B");
+                phone.Do("type tbData2 Bé");
+                phone.Do("enter tbData2");
                 phone.Do("back");
                 phone.Do("scan K2");
                 phone.Do("scan C");
@@ -114,9 +116,10 @@ namespace ScanToStore.Tests
 
                 string[] lines = File.ReadAllText(Path.Combine(Phone.DataFolder, "external", "files", name)).Split(new[] { "\r\n" }, System.StringSplitOptions.None);
                 System.Array.Sort(lines, System.StringComparer.Ordinal);
-                Assert.Equal(2, lines.Length);
+                Assert.Equal(3, lines.Length);
                 Assert.Matches(@"^19106522503045,K1,A,\d\d-\d\d-\d{4} \d\d:\d\d:\d\d$", lines[0]);
                 Assert.Matches(@"^19106522503045,K1,B,\d\d-\d\d-\d{4} \d\d:\d\d:\d\d$", lines[1]);
+                Assert.Matches(@"^19106522503045,K1,Bé,\d\d-\d\d-\d{4} \d\d:\d\d:\d\d$", lines[2]);
             }
         }
 
