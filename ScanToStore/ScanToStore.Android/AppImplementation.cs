@@ -173,6 +173,11 @@ namespace ScanToStore.Droid
                 Log.WriteLog("ZebraOEMInfo.GetOEMSerialNo: " + ex.Message);
                 return null;
             }
+            finally
+            {
+                if (oemInfo != null)
+                    oemInfo.Close();
+            }
         }
     }
 
@@ -254,6 +259,7 @@ namespace ScanToStore.Droid
             }
             catch(Exception ex)
             {
+                Log.WriteLog("BarcodeScanning.ReadCode: " + ex.Message);
             }
         }
 
@@ -268,6 +274,7 @@ namespace ScanToStore.Droid
             }
             catch(Exception ex)
             {
+                Log.WriteLog("BarcodeScanning.CancelRead: " + ex.Message);
             }
         }
 
@@ -562,7 +569,7 @@ namespace ScanToStore.Droid
             get
             {
                 IPAddress[] localIP = System.Net.Dns.GetHostAddresses(Dns.GetHostName());
-                if ((localIP != null) && (localIP[0] != null))
+                if ((localIP != null) && (localIP.Length > 0) && (localIP[0] != null))
                     return localIP[0].ToString();
                 else
                     return "x.x.x.x";

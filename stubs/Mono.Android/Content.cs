@@ -210,6 +210,12 @@ namespace Android.Content
             return this;
         }
 
+        public Intent AddFlags(ActivityFlags flags)
+        {
+            Flags |= flags;
+            return this;
+        }
+
         public Intent PutExtra(string name, string value)
         {
             Extras[name] = value;
@@ -335,6 +341,7 @@ namespace Android.Database
         string GetColumnName(int columnIndex);
         int GetColumnIndex(string columnName);
         string GetString(int columnIndex);
+        void Close();
     }
 
     /// <summary>A cursor over rows held in memory, as a content provider answers.</summary>
@@ -382,6 +389,10 @@ namespace Android.Database
         public string GetString(int columnIndex)
         {
             return rows[position][columnIndex];
+        }
+
+        public void Close()
+        {
         }
 
         public void Dispose()

@@ -24,7 +24,7 @@ namespace ScanToStore.Droid
 
             if (!File.Exists(path))
             {
-                File.Create(path);
+                File.Create(path).Dispose();
             }
 
             var conn = new SQLite.SQLiteConnection(path, false);

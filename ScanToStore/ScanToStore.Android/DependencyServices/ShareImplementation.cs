@@ -28,7 +28,7 @@ namespace ScanToStore.Droid
             }
             else
             {
-                type = "application/octetstream";
+                type = "application/octet-stream";
             }
 
             Intent intent = new Intent(Intent.ActionSend);
@@ -38,7 +38,7 @@ namespace ScanToStore.Droid
             intent.PutExtra(Intent.ExtraSubject, message ?? String.Empty);
             Intent chooserIntent = Intent.CreateChooser(intent, title ?? String.Empty);
             chooserIntent.SetFlags(ActivityFlags.ClearTop);
-            chooserIntent.SetFlags(ActivityFlags.NewTask);
+            chooserIntent.AddFlags(ActivityFlags.NewTask);
 
             context.StartActivity(chooserIntent);
 
@@ -58,7 +58,7 @@ namespace ScanToStore.Droid
             }
             else
             {
-                type = "application/octetstream";
+                type = "application/octet-stream";
             }
 
             Intent intent = new Intent(Intent.ActionSend);
@@ -71,7 +71,7 @@ namespace ScanToStore.Droid
             intent.PutExtra(Intent.ExtraSubject, message ?? String.Empty);
             Intent chooserIntent = Intent.CreateChooser(intent, title ?? String.Empty);
             chooserIntent.SetFlags(ActivityFlags.ClearTop);
-            chooserIntent.SetFlags(ActivityFlags.NewTask);
+            chooserIntent.AddFlags(ActivityFlags.NewTask);
 
             context.StartActivity(chooserIntent);
             
